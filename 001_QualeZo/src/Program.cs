@@ -1,0 +1,17 @@
+using System;
+using System.Windows.Forms;
+
+namespace QualeZo {
+    static class Program {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main() {
+            Application.EnableVisualStyles();
+            // Must be called before the first window is created, or it throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Cleaner());
+        }
+    }
+}

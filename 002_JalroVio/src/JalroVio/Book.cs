@@ -1,0 +1,267 @@
+using Lorvavik.Serialization;
+using Lorvavik.Utility;
+
+namespace JalroVio
+{
+	/// <summary>
+	/// Holds one audiobook's details. Some values live in data and some in plain fields. No setter
+	/// checks its value, so nulls and empty strings are stored unchanged.
+	/// </summary>
+	public class Book
+	{
+		public static char K3 = '8';
+
+		public static char S4 = 'Z';
+
+		public string BookKey
+		{
+			get
+			{
+				return bookKey;
+			}
+			set
+			{
+				bookKey = value;
+			}
+		}
+
+		public string OrderLineKey
+		{
+			get
+			{
+				return data.Ⴃ;
+			}
+			set
+			{
+				data.Ⴃ = value;
+			}
+		}
+
+		public string ValidationHash
+		{
+			get
+			{
+				return validationHash;
+			}
+			set
+			{
+				validationHash = value;
+			}
+		}
+
+		public string Name
+		{
+			get
+			{
+				return data.Ⴈ;
+			}
+			set
+			{
+				data.Ⴈ = value;
+			}
+		}
+
+		public string Author
+		{
+			get
+			{
+				return data.Ⴐ;
+			}
+			set
+			{
+				data.Ⴐ = value;
+			}
+		}
+
+		public string Narrator
+		{
+			get
+			{
+				return narrator;
+			}
+			set
+			{
+				narrator = value;
+			}
+		}
+
+		public string OrderDateAsText
+		{
+			get
+			{
+				return orderDateAsText;
+			}
+			set
+			{
+				orderDateAsText = value;
+			}
+		}
+
+		public bool IsFree
+		{
+			get
+			{
+				return data.Ⴀ;
+			}
+			set
+			{
+				data.Ⴀ = value;
+			}
+		}
+
+		public string Description
+		{
+			get
+			{
+				return description;
+			}
+			set
+			{
+				description = value;
+			}
+		}
+
+		/// <summary>
+		/// This is in seconds, so 5400 is a 90-minute book. Null means no duration is set.
+		/// </summary>
+		public int? TotalDurationAsSec
+		{
+			get
+			{
+				return data.Ⴓ;
+			}
+			set
+			{
+				data.Ⴓ = value;
+			}
+		}
+
+		/// <summary>
+		/// An int caps the size at 2,147,483,647 bytes, about 2 GiB. Null means no size is set.
+		/// </summary>
+		public int? TotalSizeAsByte
+		{
+			get
+			{
+				return data.Ⴍ;
+			}
+			set
+			{
+				data.Ⴍ = value;
+			}
+		}
+
+		public string ListImageURL
+		{
+			get
+			{
+				return data.Ⴅ;
+			}
+			set
+			{
+				data.Ⴅ = value;
+			}
+		}
+
+		public string DetailImageURL
+		{
+			get
+			{
+				return detailImageURL;
+			}
+			set
+			{
+				detailImageURL = value;
+			}
+		}
+
+		public string PlayerImageURL
+		{
+			get
+			{
+				return playerImageURL;
+			}
+			set
+			{
+				playerImageURL = value;
+			}
+		}
+
+		public string ImageSign
+		{
+			get
+			{
+				return data.Ⴄ;
+			}
+			set
+			{
+				data.Ⴄ = value;
+			}
+		}
+
+		public int Id
+		{
+			get
+			{
+				return data.Ⴗ;
+			}
+			set
+			{
+				data.Ⴗ = value;
+			}
+		}
+
+		public bool ImageNeedsUpdate
+		{
+			get
+			{
+				return imageNeedsUpdate;
+			}
+			set
+			{
+				imageNeedsUpdate = value;
+			}
+		}
+
+		/// <summary>
+		/// This may be null, so check HasValue before using it.
+		/// </summary>
+		public int? LastChapterRef
+		{
+			get
+			{
+				return data.Ⴜ;
+			}
+			set
+			{
+				data.Ⴜ = value;
+			}
+		}
+
+		public bool IsDownloaded
+		{
+			get
+			{
+				return data.ႨႣ;
+			}
+			set
+			{
+				data.ႨႣ = value;
+			}
+		}
+
+		/// <summary>
+		/// Each Book makes its own data once and never swaps it, so the properties that use it
+		/// always read and write this same instance.
+		/// </summary>
+		private Bookmarks.ႠႰ data = new Bookmarks.ႠႰ();
+		private string bookKey;
+		private string validationHash;
+		private string narrator;
+		private string orderDateAsText;
+		private string description;
+		private string detailImageURL;
+		private string playerImageURL;
+		private bool imageNeedsUpdate;
+	}
+}

@@ -1,0 +1,211 @@
+namespace JalroVio
+{
+	using System;
+	using System.ComponentModel;
+	using System.IO;
+	using System.Linq;
+	using System.Net;
+	using System.Windows.Forms;
+	public partial class JalroVio : Form
+	{
+		public void startDownloadChapterPictures()
+		{
+			var picturePath = AudioStoreUtils.GetPicturePath();
+			if (!string.IsNullOrEmpty(picturePath))
+			{
+				Directory.CreateDirectory(picturePath);
+			}
+			foreach (var current in this.ad.Ⴍ)
+			{
+				if (string.IsNullOrEmpty(current.ImageURL))
+				{
+					continue;
+				}
+				if (File.Exists(string.Concat(new string[]
+				{
+					picturePath,
+					current.BookRef.ToString(),
+					UpdateUtils.Ⴐ(2, 1143001552, 21),
+					current.ChapterKey,
+					UpdateUtils.Ⴐ(5, 1143001373, 20)
+				})))
+				{
+					continue;
+				}
+				// Each chapter gets its own WebClient, so several downloads can run at once.
+				var webClient = new WebClient();
+				webClient.DownloadFileCompleted += new AsyncCompletedEventHandler(this.OnChapterPictureDownloaded);
+				var address = new Uri(current.ImageURL);
+				var fileName = string.Concat(new string[]
+				{
+					picturePath,
+					current.BookRef.ToString(),
+					UpdateUtils.Ⴐ(4, 1143001558, 11),
+					current.ChapterKey,
+					UpdateUtils.Ⴐ(1, 1143001374, 27)
+				});
+				// The chapter Id is passed as user state so the completion handler can find the
+				// chapter.
+				webClient.DownloadFileAsync(address, fileName, current.Id);
+			}
+		}
+		private void OnChapterPictureDownloaded(object sender, AsyncCompletedEventArgs e)
+		{
+			if (e.Error != null || e.Cancelled)
+			{
+				return;
+			}
+			var picturePath = AudioStoreUtils.GetPicturePath();
+			int id = 0;
+			try
+			{
+				// If UserState is not an int, id stays 0 and the lookup below uses 0.
+				id = (int) e.UserState;
+			}
+			catch (Exception)
+			{
+			}
+			var chapter = this.ad.Ⴍ.Where(c => c.Id == id).FirstOrDefault();
+			if (chapter == null)
+			{
+				return;
+			}
+			// An empty download is deleted rather than moved into place. FileInfo.Length throws if
+			// the file is missing.
+			if (new FileInfo(string.Concat(new string[]
+			{
+				picturePath,
+				chapter.BookRef.ToString(),
+				UpdateUtils.Ⴐ(7, 1143001557, 18),
+				chapter.ChapterKey,
+				UpdateUtils.Ⴐ(1, 1143001374, 5)
+			})).Length <= 0L)
+			{
+				File.Delete(string.Concat(new string[]
+				{
+					picturePath,
+					chapter.BookRef.ToString(),
+					UpdateUtils.Ⴐ(1, 1143001555, 9),
+					chapter.ChapterKey,
+					UpdateUtils.Ⴐ(2, 1143001373, 1)
+				}));
+				return;
+			}
+			// File.Move throws if the destination already exists, so the old file goes first.
+			if (File.Exists(string.Concat(new string[]
+			{
+				picturePath,
+				chapter.BookRef.ToString(),
+				UpdateUtils.Ⴐ(4, 1143001558, 15),
+				chapter.ChapterKey,
+				UpdateUtils.Ⴐ(5, 1143001373, 5)
+			})))
+			{
+				File.Delete(string.Concat(new string[]
+				{
+					picturePath,
+					chapter.BookRef.ToString(),
+					UpdateUtils.Ⴐ(0, 1143001554, 26),
+					chapter.ChapterKey,
+					UpdateUtils.Ⴐ(1, 1143001369, 30)
+				}));
+			}
+			var sourceFileName = string.Concat(new string[]
+			{
+				picturePath,
+				chapter.BookRef.ToString(),
+				UpdateUtils.Ⴐ(3, 1143001553, 28),
+				chapter.ChapterKey,
+				UpdateUtils.Ⴐ(7, 1143001368, 23)
+			});
+			File.Move(sourceFileName, string.Concat(new string[]
+			{
+				picturePath,
+				chapter.BookRef.ToString(),
+				UpdateUtils.Ⴐ(5, 1143001559, 30),
+				chapter.ChapterKey,
+				UpdateUtils.Ⴐ(5, 1143001373, 31)
+			}));
+			// Only the chapter currently shown gets its picture refreshed.
+			if (this.ad.Ⴓ.Id == id)
+			{
+				this.ႥႠ.ImageLocation = string.Concat(new string[]
+				{
+					picturePath,
+					chapter.BookRef.ToString(),
+					UpdateUtils.Ⴐ(0, 1143001554, 2),
+					chapter.ChapterKey,
+					UpdateUtils.Ⴐ(1, 1143001369, 6)
+				});
+			}
+		}
+		private void CheckBookDownloaded()
+		{
+			var audioPath = AudioStoreUtils.GetAudioPath();
+			// Starts as downloaded. The first missing or mismatched chapter clears the flag and
+			// stops the check.
+			this.Ⴀ = true;
+			foreach (var current in this.ad.Ⴍ)
+			{
+				var fileName = string.Concat(new string[]
+				{
+					audioPath,
+					this.Ⴃ.BookKey,
+					UpdateUtils.Ⴐ(5, 1143001559, 25),
+					current.Id.ToString(),
+					SesEntities.Ⴄ(4L, 6, 1048861148)
+				});
+				if (!File.Exists(fileName))
+				{
+					this.Ⴀ = false;
+					break;
+				}
+				// Flags a size mismatch above 0.006 percent of the expected size. For example,
+				// 10,000,000 expected bytes allows up to 600 bytes of difference, and 601 fails.
+				// Reading FileSizeAsByte.Value throws when it has no value.
+				var difference = Math.Abs(new FileInfo(fileName).Length - current.FileSizeAsByte.Value) * 100f;
+				if (difference / current.FileSizeAsByte.Value > 0.006f)
+				{
+					this.Ⴀ = false;
+					break;
+				}
+			}
+			// The loop never clears the flag for an empty chapter list, so no chapters is counted
+			// as not downloaded.
+			if (this.ad.Ⴍ.Count == 0)
+			{
+				this.Ⴀ = false;
+			}
+			this.ႷႣ.Text = (this.Ⴃ.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 11, 1, 1146163653);
+			this.ႭႷ.Visible = this.Ⴀ;
+			this.ႤႨႣ.Visible = this.Ⴀ;
+			this.Ⴃ.IsDownloaded = this.Ⴀ;
+		}
+		private void PrepareBookDownload()
+		{
+			this.ad.ႥႷ.Visible = false;
+			this.ad.ႳႳ.Visible = true;
+			this.ႤႨႼ.Visible = true;
+			this.Ⴜ = this.Ⴃ;
+			// ToList takes a copy, so later changes to Ⴍ do not alter this list.
+			this.ad.Ⴐ = this.ad.Ⴍ.ToList();
+			this.ad.ႳႨ.Text = this.Ⴜ.Name ?? UpdateUtils.Ⴐ(4, 1143002968, 27);
+			this.ad.ႳႨ.Visible = true;
+			this.ႷႭ.Maximum = this.ad.Ⴐ.Count;
+			this.ႷႭ.Value = 0;
+			this.ႷႭ.Visible = true;
+			this.ad.ႳႣ.Text = UpdateUtils.Ⴐ(0, 1143001354, 3) + this.ad.Ⴐ.Count.ToString();
+			this.ad.ႳႣ.Visible = true;
+			this.ac.Value = 0;
+			this.ac.Visible = true;
+			this.ad.Ⴗ = 0;
+			this.ad.ႭႳ.Text = (this.ad.Ⴗ / 1024 / 1024).ToString() + d.Ⴃ(null, 13, 8, 1146163660);
+			var audioPath = AudioStoreUtils.GetAudioPath();
+			if (!Directory.Exists(audioPath))
+			{
+				Directory.CreateDirectory(audioPath);
+			}
+			this.ႠႠႨ(0);
+		}
+	}
+}

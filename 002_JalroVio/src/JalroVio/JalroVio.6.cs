@@ -1,0 +1,135 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using NAudio.Wave;
+using Lorvavik.Utility;
+using ComponentFactory.Krypton.Toolkit;
+using Update_v4;
+using File = System.IO.File;
+using System.Diagnostics;
+
+namespace JalroVio
+{
+    public partial class JalroVio : Form
+    {
+        void BookListGrid_KeyDown(object sender, KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Space:
+                    // Pauses only while playing. When the player is null, paused or stopped, Space
+                    // starts playback.
+                    if (player != null && player.PlaybackState == PlaybackState.Playing) PausePlayback(); else StartPlayback();
+                    break;
+                // SuppressKeyPress keeps the grid from also moving its selection on the arrow
+                // keys.
+                case Keys.Right: NextBtn_Click(null, null); e.SuppressKeyPress = true; break;
+                case Keys.Left: PreviousBtn_Click(null, null); e.SuppressKeyPress = true; break;
+                // Steps by 5 only when a full step fits. At 97 Up does nothing, so Value never
+                // goes past 100, and at 3 Down does nothing, so it never drops below 0.
+                case Keys.Up: if (trckbar.Value <= 95) trckbar.Value += 5; e.SuppressKeyPress = true; break;
+                case Keys.Down: if (trckbar.Value >= 5) trckbar.Value -= 5; e.SuppressKeyPress = true; break;
+            }
+        }
+
+        void LastViewedBooks_Click(object sender, EventArgs e)
+        {
+            if (KryptonMessageBox.Show("Пожалуйста, удалите сведения о самой последней книге, которую вы видели.", "Подтвердить очистку", MessageBoxButtons.YesNo)
+                == System.Windows.Forms.DialogResult.Yes)
+            {
+                // If removing the saved config or saving fails, the whole database file is deleted
+                // so the next start has no session either way.
+                try
+                {
+                    dbContext.Config.Remove(cfg);
+                    dbContext.SaveChanges();
+                }
+                catch { File.Delete(AudioStoreUtils.GetDataPath() + "data.sqlite"); }
+                // Cleanup runs before Close and Exit so the database is released before the
+                // process ends.
+                dbContext.Cleanup();
+                Close();
+                System.Windows.Forms.Application.Exit();
+            }
+        }
+        void ClearDownloads_Click(object sender, EventArgs e)
+        {
+            if (KryptonMessageBox.Show("Пожалуйста, выберите «Да», если вы хотите удалить все загруженные книги.",
+                "Подтвердить удаление?", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
+                return;
+
+            if (!book.IsDownloaded)
+            {
+                KryptonMessageBox.Show("В левой части находится список каталогов магазина аудиокниг", "Похоже, что сейчас в вашем списке нет загруженных книг!");
+                return;
+            }
+
+            var folder = AudioStoreUtils.GetAudioPath() + book.BookKey;
+            // Each chapter row maps to one file named by its Id. Missing files are skipped, and a
+            // locked file shows a message while the loop goes on.
+            foreach (var i in dbContext.Chapter.Where(k => k.BookKey == book.BookKey))
+            {
+                var filename = folder + "\\" + i.Id.ToString() + ".mp3";
+
+                if (File.Exists(filename))
+                {
+                    try { File.Delete(filename); } 
+                    catch (IOException) { MessageBox.Show("\n\nЭтот файл используется другим приложением. \n\n"); }
+                }
+            }
+            // The flag is cleared even when some chapter files could not be deleted.
+            book.IsDownloaded = false;
+            dbContext.SaveChanges();
+            RefreshTree_Click(null, null);
+        }
+
+        void CancelDownload_Click(object sender, EventArgs e)
+        {
+            if (downloadWorker == null)
+                return;
+
+            if (KryptonMessageBox.Show("Вы действительно хотите отменить загрузку?", "Подтвердить отмену", MessageBoxButtons.YesNo)
+                == System.Windows.Forms.DialogResult.Yes)
+                downloadWorker.CancelAsync();
+        }
+
+        void Tabs_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var tabs = sender as TabControl;
+            if (tabs == null)
+                return;
+
+            // Index 0 is the library tab. Any other index is treated as downloads.
+            if (tabs.SelectedIndex == 0)
+            {
+                emptyListLabel.Visible = libraryBooks.Count() == 0;
+                RefreshTree_Click(libraryRefreshButton, new EventArgs());
+            }
+            else
+            {
+                emptyListLabel.Visible = downloadedBooks.Count() == 0;
+                RefreshTree_Click(downloadsRefreshButton, new EventArgs());
+            }
+        }
+
+        void kryptonLabel1_MouseHover(object sender, EventArgs e)// Proccess.Start web browser with URL
+        {
+            openit("http://www.audiobooks.example/");
+        }
+
+        public static void openit(string url)
+        {
+            Process.Start($"{DefaultBrowser.PATH}", $"{url}");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
