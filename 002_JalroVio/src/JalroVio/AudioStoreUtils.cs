@@ -6,9 +6,7 @@ namespace JalroVio {
     using System.ServiceModel;
     using System.Windows.Forms;
     using Microsoft.Win32;
-    using Splash.Properties;
-    using AudioStoreBusinessClasses;
-    using JalroVio;
+    using Properties;
     
     
     public class AudioStoreUtils {

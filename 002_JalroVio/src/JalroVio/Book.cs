@@ -1,4 +1,4 @@
-using Lorvavik.Serialization;
+using System;
 using Lorvavik.Utility;
 
 namespace JalroVio
@@ -263,5 +263,11 @@ namespace JalroVio
 		private string detailImageURL;
 		private string playerImageURL;
 		private bool imageNeedsUpdate;
+
+		public bool Hidden { get; set; }
+
+		public bool Recommended { get; set; }
+
+		public DateTime CreateDate { get; set; }
 	}
 }

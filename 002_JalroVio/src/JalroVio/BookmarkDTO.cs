@@ -1,9 +1,7 @@
 namespace JalroVio {
     using System;
     using System.Collections.Generic;
-    using AudioStoreBusinessClasses;
-    using JalroVio;
-    
+            
     
     public class BookmarkDTO {
         

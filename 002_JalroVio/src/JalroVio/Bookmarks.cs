@@ -9,7 +9,7 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 namespace JalroVio
 {
-    public class Bookmarks
+    public partial class Bookmarks
     {
         public int Id { get; set; }
         public int BookRef { get; set; }
@@ -21,5 +21,6 @@ namespace JalroVio
         public int TimeMillisecond { get; set; }
         public DateTime CreateDate { get; set; }
         public virtual Chapter Chapter { get; set; }
+        public virtual Book Book { get; set; }
     }
 }

@@ -12,137 +12,137 @@ namespace JalroVio
 {
     public partial class JalroVio : Form
     {
-        void dataGridView1_CurrentCellChanged(object sender, EventArgs e)
+        void DataGridView_BookList_SelectionChanged(object sender, EventArgs e)
         {
             DataGridView t = (sender as DataGridView);
             // Called with a null sender, the grid is chosen by ႰႤ's selected index.
             if (t == null)
             {
-                if (ad.ႰႤ.SelectedIndex != 0)
-                    t = ad.ႰႳ as DataGridView;
+                if (TabControl1.SelectedIndex != 0)
+                    t = DataGridView_AddBook as DataGridView;
                 else
-                    t = ad.ႥႰ as DataGridView;
+                    t = DataGridView_BookList as DataGridView;
             }
             if (t.SelectedRows.Count > 0)
             {
                 Book currentBook = (t.SelectedRows[0] as DataGridViewRow).DataBoundItem as Book;
                 if (currentBook != null)
                 {
-                    Ⴍ = currentBook.Id;
-                    ႠႥႳ();
+                    currentIndex = currentBook.Id;
+                    StopAudio();
                     // Stores the current chapter on the previously shown book before Ⴃ is replaced
                     // on the next line, so switching books keeps each book's last chapter.
-                    if (Ⴃ != null && ad.Ⴓ != null)
-                        Ⴃ.LastChapterRef = ad.Ⴓ.Id;
-                    Ⴃ = Ⴈ.Book.Where(s => s.Id == Ⴍ).FirstOrDefault();
-                    if (Ⴃ != null && File.Exists(AudioStoreUtils.GetPicturePath() + Ⴃ.BookKey + "_ana.jpg"))
+                    if (this.currentBook != null && state.Ⴓ != null)
+                        this.currentBook.LastChapterRef = state.Ⴓ.Id;
+                    this.currentBook = entities.Book.Where(s => s.Id == currentIndex).FirstOrDefault();
+                    if (this.currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + this.currentBook.BookKey + "_ana.jpg"))
                     {
-                        ႥႠ.ImageLocation = AudioStoreUtils.GetPicturePath()
-                                 + Ⴃ.BookKey + "_ana.jpg";
+                        PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath()
+                                 + this.currentBook.BookKey + "_ana.jpg";
                     }
                     else
                     {
-                        ႥႠ.ImageLocation = "ANAEKRAN";
+                        PictureBox_BookCover.ImageLocation = "ANAEKRAN";
                     }
                     // AsEnumerable makes OrderBy run on the loaded chapters, ordered by SortOrder.
-                    ad.Ⴍ = Ⴈ.Chapter.Where(s => s.BookRef == Ⴍ).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
-                    ႠႠႰ();
+                    state.Ⴍ = entities.Chapter.Where(s => s.BookRef == currentIndex).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
+                    CheckBookDownloaded();
                     if (Ⴀ)
                     {
-                        ad.ႥႳ.DataSource = ad.Ⴍ;
-                        ad.ႥႳ.Refresh();
-                        bookmarks = BookmarkDTO.fromEntityList(Ⴈ.Bookmarks.Where(s => s.BookRef == Ⴍ).ToList());
-                        ႰႰ.DataSource = bookmarks;
-                        if (Ⴃ.LastChapterRef.HasValue)
-                            ႤႥ = Ⴃ.LastChapterRef.Value;
+                        DataGridview_ChapterList.DataSource = state.Ⴍ;
+                        DataGridview_ChapterList.Refresh();
+                        bookmarks = BookmarkDTO.fromEntityList(entities.Bookmarks.Where(s => s.BookRef == currentIndex).ToList());
+                        DataGridView_Bookmark.DataSource = bookmarks;
+                        if (this.currentBook.LastChapterRef.HasValue)
+                            selectedChapterId = this.currentBook.LastChapterRef.Value;
                         else
-                            ႤႥ = 0;
+                            selectedChapterId = 0;
                         // A null sender with ႤႥ set makes the chapter handler restore the saved
                         // chapter instead of reading the grid selection.
-                        ChaptersGrid_SelectionChanged(null, null);
+                        DataGridview_ChapterList_SelectionChanged(null, null);
                         startDownloadChapterPictures();
                     }
                 }
             }
         }
 
-        void ChaptersGrid_SelectionChanged(object sender, EventArgs e)
+        void DataGridview_ChapterList_SelectionChanged(object sender, EventArgs e)
         {
             // Read before ႠႥႳ() runs so playback can be resumed at the end if it was playing.
-            bool isPlaying = ႤႭ != null && ႤႭ.PlaybackState == PlaybackState.Playing;
-            ႠႥႳ();
-            if (ႤႥ > 0)
+            bool isPlaying = wavePlayer != null && wavePlayer.PlaybackState == PlaybackState.Playing;
+            StopAudio();
+            if (selectedChapterId > 0)
             {
-                ad.Ⴓ = ad.Ⴍ.Where(s => s.Id == ႤႥ).FirstOrDefault();
-                if (ad.Ⴓ == null)
-                    ad.Ⴓ = ad.Ⴍ.FirstOrDefault();
+                state.Ⴓ = state.Ⴍ.Where(s => s.Id == selectedChapterId).FirstOrDefault();
+                if (state.Ⴓ == null)
+                    state.Ⴓ = state.Ⴍ.FirstOrDefault();
                 // One-shot: cleared so later selection changes follow the grid again.
-                ႤႥ = 0;
+                selectedChapterId = 0;
             }
-            else if (ad.ႥႳ.SelectedRows.Count > 0)
+            else if (DataGridview_ChapterList.SelectedRows.Count > 0)
             {
-                int chapterId = (int)ad.ႥႳ.SelectedRows[0].Cells["Id"].Value;
-                if (ad.Ⴓ == null || chapterId != ad.Ⴓ.Id)
-                    ad.Ⴓ = ad.Ⴍ.Where(s => s.Id == chapterId).FirstOrDefault();
+                int chapterId = (int)DataGridview_ChapterList.SelectedRows[0].Cells["Id"].Value;
+                if (state.Ⴓ == null || chapterId != state.Ⴓ.Id)
+                    state.Ⴓ = state.Ⴍ.Where(s => s.Id == chapterId).FirstOrDefault();
             }
             else
             {
-                ad.Ⴓ = ad.Ⴍ.FirstOrDefault();
+                state.Ⴓ = state.Ⴍ.FirstOrDefault();
             }
-            if (ad.Ⴓ == null)
+            if (state.Ⴓ == null)
                 return;
 
             // ad.Ⴈ is a one-shot flag: when set, the saved position is dropped and the chapter
             // starts at zero.
-            if (ad.Ⴈ)
-                ad.Ⴓ.LastPosition = null;
-            ad.Ⴈ = false;
-            ad.ႭႠ.Text = ad.Ⴓ.Name;
-            aa.Text = ႠႳႳ(TimeSpan.FromSeconds(ad.Ⴓ.DurationAsSec.Value));
-            ႭႣ.Maximum = ad.Ⴓ.DurationAsSec.Value;
+            if (state.Ⴈ)
+                state.Ⴓ.LastPosition = null;
+            state.Ⴈ = false;
+            TextBox_ChapterName.Text = state.Ⴓ.Name;
+            Label_BookInfo_End.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.Ⴓ.DurationAsSec.Value));
+            TrackBar_Position.Maximum = state.Ⴓ.DurationAsSec.Value;
             // Thirty large steps span the chapter, e.g. 1800 s gives 60.
-            ႭႣ.LargeChange = ႭႣ.Maximum / 30;
-            if (File.Exists(AudioStoreUtils.GetPicturePath() + ad.Ⴓ.BookRef.ToString() + "_" + ad.Ⴓ.ChapterKey + "_ichindekiler.xml"))
+            TrackBar_Position.LargeChange = TrackBar_Position.Maximum / 30;
+            if (File.Exists(AudioStoreUtils.GetPicturePath() + state.Ⴓ.BookRef.ToString() + "_" + state.Ⴓ.ChapterKey + "_ichindekiler.xml"))
             {
-                ႥႠ.ImageLocation = AudioStoreUtils.GetPicturePath() + ad.Ⴓ.BookRef.ToString() + "_" + ad.Ⴓ.ChapterKey + "_ichindekiler.xml";
+                PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath() + state.Ⴓ.BookRef.ToString() + "_" + state.Ⴓ.ChapterKey + "_ichindekiler.xml";
             }
-            else if (Ⴃ != null && File.Exists(AudioStoreUtils.GetPicturePath() + Ⴃ.BookKey + "_ana.jpg"))
+            else if (currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + currentBook.BookKey + "_ana.jpg"))
             {
-                ႥႠ.ImageLocation = AudioStoreUtils.GetPicturePath()
-                         + Ⴃ.BookKey + "_ana.jpg";
+                PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath()
+                         + currentBook.BookKey + "_ana.jpg";
             }
             else
             {
-                ႥႠ.ImageLocation = "ANAEKRAN";
+                PictureBox_BookCover.ImageLocation = "ANAEKRAN";
             }
-            if (ad.Ⴓ.LastPosition.HasValue)
+            if (state.Ⴓ.LastPosition.HasValue)
             {
                 // A saved position at or past the chapter length is not restored; the slider
                 // starts at 0.
-                if (ad.Ⴓ.LastPosition.Value < ႭႣ.Maximum)
+                if (state.Ⴓ.LastPosition.Value < TrackBar_Position.Maximum)
                 {
-                    ad.ႠႨ.Text = ႠႳႳ(TimeSpan.FromSeconds(ad.Ⴓ.LastPosition.Value));
-                    ႭႣ.Value = ad.Ⴓ.LastPosition.Value;
+                    Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.Ⴓ.LastPosition.Value));
+                    TrackBar_Position.Value = state.Ⴓ.LastPosition.Value;
                 }
                 else
                 {
-                    ႭႣ.Value = 0;
+                    TrackBar_Position.Value = 0;
                 }
             }
             else
             {
-                ad.ႠႨ.Text = ႠႳႳ(TimeSpan.FromSeconds(0));
-                ႭႣ.Value = 0;
+                Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(0));
+                TrackBar_Position.Value = 0;
             }
             if (isPlaying)
             {
-                ႠႥႤ();
+                Play();
             }
         }
 
-        void ChaptersGrid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        void DataGridview_ChapterList_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            ႠႥႤ();
+            Play();
         }
 
         public void startDownloadPictures()
@@ -151,11 +151,11 @@ namespace JalroVio
             // The folder must exist before any download writes into it.
             if (!Directory.Exists(picLocation))
                 Directory.CreateDirectory(picLocation);
-            foreach (var item in ad.Ⴀ)
+            foreach (var item in libraryBooks)
             {
                 startDownloadPictures(item as Book);
             }
-            foreach (Book item in ad.Ⴅ)
+            foreach (Book item in downloadedBooks)
             {
                 startDownloadPictures(item as Book);
             }
@@ -170,7 +170,7 @@ namespace JalroVio
                 if (!e.ImageNeedsUpdate)
                     return;
                 e.ImageNeedsUpdate = false;
-                Ⴈ.SaveChanges();
+                entities.SaveChanges();
             }
 
             WebClient wclient = new WebClient();
@@ -202,8 +202,8 @@ namespace JalroVio
             {
 
             }
-            Book b = ad.Ⴀ.Where(s => s.Id == bookid).FirstOrDefault();
-            if (b == null) b = ad.Ⴅ.Where(s => s.Id == bookid).FirstOrDefault();
+            Book b = libraryBooks.Where(s => s.Id == bookid).FirstOrDefault();
+            if (b == null) b = downloadedBooks.Where(s => s.Id == bookid).FirstOrDefault();
             if (b == null) return;
             string oldFile = picLocation + b.BookKey + "_kapak.jpg";
             string newFile = picLocation + b.BookKey + "_kapak_temp.jpg";
@@ -215,9 +215,9 @@ namespace JalroVio
                     File.Delete(oldFile);
                 File.Move(newFile, oldFile);
                 // Updates the shown picture only if that book is still selected.
-                if (Ⴍ == bookid)
+                if (currentIndex == bookid)
                 {
-                    ႥႠ.ImageLocation = oldFile;
+                    PictureBox_BookCover.ImageLocation = oldFile;
                 }
             }
             else

@@ -15,7 +15,7 @@ namespace JalroVio
 			{
 				Directory.CreateDirectory(picturePath);
 			}
-			foreach (var current in this.ad.Ⴍ)
+			foreach (var current in this.state.Ⴍ)
 			{
 				if (string.IsNullOrEmpty(current.ImageURL))
 				{
@@ -65,7 +65,7 @@ namespace JalroVio
 			catch (Exception)
 			{
 			}
-			var chapter = this.ad.Ⴍ.Where(c => c.Id == id).FirstOrDefault();
+			var chapter = this.state.Ⴍ.Where(c => c.Id == id).FirstOrDefault();
 			if (chapter == null)
 			{
 				return;
@@ -127,9 +127,9 @@ namespace JalroVio
 				UpdateUtils.Ⴐ(5, 1143001373, 31)
 			}));
 			// Only the chapter currently shown gets its picture refreshed.
-			if (this.ad.Ⴓ.Id == id)
+			if (this.state.Ⴓ.Id == id)
 			{
-				this.ႥႠ.ImageLocation = string.Concat(new string[]
+				this.PictureBox_BookCover.ImageLocation = string.Concat(new string[]
 				{
 					picturePath,
 					chapter.BookRef.ToString(),
@@ -145,12 +145,12 @@ namespace JalroVio
 			// Starts as downloaded. The first missing or mismatched chapter clears the flag and
 			// stops the check.
 			this.Ⴀ = true;
-			foreach (var current in this.ad.Ⴍ)
+			foreach (var current in this.state.Ⴍ)
 			{
 				var fileName = string.Concat(new string[]
 				{
 					audioPath,
-					this.Ⴃ.BookKey,
+					this.currentBook.BookKey,
 					UpdateUtils.Ⴐ(5, 1143001559, 25),
 					current.Id.ToString(),
 					SesEntities.Ⴄ(4L, 6, 1048861148)
@@ -172,40 +172,40 @@ namespace JalroVio
 			}
 			// The loop never clears the flag for an empty chapter list, so no chapters is counted
 			// as not downloaded.
-			if (this.ad.Ⴍ.Count == 0)
+			if (this.state.Ⴍ.Count == 0)
 			{
 				this.Ⴀ = false;
 			}
-			this.ႷႣ.Text = (this.Ⴃ.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 11, 1, 1146163653);
-			this.ႭႷ.Visible = this.Ⴀ;
-			this.ႤႨႣ.Visible = this.Ⴀ;
-			this.Ⴃ.IsDownloaded = this.Ⴀ;
+			this.Label_TimerEnd.Text = (this.currentBook.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 11, 1, 1146163653);
+			this.Panel_Music.Visible = this.Ⴀ;
+			this.Button_AddBook_Ok.Visible = this.Ⴀ;
+			this.currentBook.IsDownloaded = this.Ⴀ;
 		}
 		private void PrepareBookDownload()
 		{
-			this.ad.ႥႷ.Visible = false;
-			this.ad.ႳႳ.Visible = true;
-			this.ႤႨႼ.Visible = true;
-			this.Ⴜ = this.Ⴃ;
+			this.PictureBox_TimerStart.Visible = false;
+			this.PictureBox_TimerStop.Visible = true;
+			this.Button_MiniPanelHide.Visible = true;
+			this.selectedBook = this.currentBook;
 			// ToList takes a copy, so later changes to Ⴍ do not alter this list.
-			this.ad.Ⴐ = this.ad.Ⴍ.ToList();
-			this.ad.ႳႨ.Text = this.Ⴜ.Name ?? UpdateUtils.Ⴐ(4, 1143002968, 27);
-			this.ad.ႳႨ.Visible = true;
-			this.ႷႭ.Maximum = this.ad.Ⴐ.Count;
-			this.ႷႭ.Value = 0;
-			this.ႷႭ.Visible = true;
-			this.ad.ႳႣ.Text = UpdateUtils.Ⴐ(0, 1143001354, 3) + this.ad.Ⴐ.Count.ToString();
-			this.ad.ႳႣ.Visible = true;
-			this.ac.Value = 0;
-			this.ac.Visible = true;
-			this.ad.Ⴗ = 0;
-			this.ad.ႭႳ.Text = (this.ad.Ⴗ / 1024 / 1024).ToString() + d.Ⴃ(null, 13, 8, 1146163660);
+			this.state.Ⴐ = this.state.Ⴍ.ToList();
+			this.Label_PlayTimer.Text = this.selectedBook.Name ?? UpdateUtils.Ⴐ(4, 1143002968, 27);
+			this.Label_PlayTimer.Visible = true;
+			this.ProgressBarEx_BookInfo_TimingProgress.Maximum = this.state.Ⴐ.Count;
+			this.ProgressBarEx_BookInfo_TimingProgress.Value = 0;
+			this.ProgressBarEx_BookInfo_TimingProgress.Visible = true;
+			this.Label_PeriodTime.Text = UpdateUtils.Ⴐ(0, 1143001354, 3) + this.state.Ⴐ.Count.ToString();
+			this.Label_PeriodTime.Visible = true;
+			this.ProgressBarEx_Period.Value = 0;
+			this.ProgressBarEx_Period.Visible = true;
+			this.state.Ⴗ = 0;
+			this.Label_TimerStart.Text = (this.state.Ⴗ / 1024 / 1024).ToString() + d.Ⴃ(null, 13, 8, 1146163660);
 			var audioPath = AudioStoreUtils.GetAudioPath();
 			if (!Directory.Exists(audioPath))
 			{
 				Directory.CreateDirectory(audioPath);
 			}
-			this.ႠႠႨ(0);
+			this.DownloadChapter(0);
 		}
 	}
 }

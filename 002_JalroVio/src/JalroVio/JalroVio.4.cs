@@ -1,7 +1,6 @@
 using Seslenen;
 using Seslenen.Controls;
 using JalroVio.AudioStoreServiceReference;
-using Config;
 using Lorvavik.Utility;
 using NAudio.Wave;
 using NAudio.Wave.SampleProviders;
@@ -22,32 +21,32 @@ namespace JalroVio
     {
         private void DownloadChapter(int chapterIndex)
         {
-            ad.ႰႤ.Visible = false;
-            ႤႤႨ.Visible = true;
-            ႷႭ.Value = chapterIndex;
+            TabControl1.Visible = false;
+            Label_AddbookTitle.Visible = true;
+            ProgressBarEx_BookInfo_TimingProgress.Value = chapterIndex;
 
             // An index equal to the chapter count means every chapter is done, so the code after
             // this block finishes the book.
-            if (chapterIndex < ad.Ⴐ.Count)
+            if (chapterIndex < state.Ⴐ.Count)
             {
-                ac.Value = 0;
-                ad.ႳႣ.Text = string.Concat(UpdateUtils.Ⴐ(7, 1143001394, 18), (chapterIndex + 1).ToString(), UpdateUtils.Ⴐ(6, 1143001400, 21), ad.Ⴐ.Count.ToString());
+                ProgressBarEx_Period.Value = 0;
+                Label_PeriodTime.Text = string.Concat(UpdateUtils.Ⴐ(7, 1143001394, 18), (chapterIndex + 1).ToString(), UpdateUtils.Ⴐ(6, 1143001400, 21), state.Ⴐ.Count.ToString());
 
                 string audioPath = AudioStoreUtils.GetAudioPath();
-                Chapter chapter = ad.Ⴐ.ElementAt(chapterIndex);
+                Chapter chapter = state.Ⴐ.ElementAt(chapterIndex);
                 string filePath = string.Concat(new string[]
                 {
                     audioPath,
-                    Ⴜ.BookKey,
+                    selectedBook.BookKey,
                     UpdateUtils.Ⴐ(3, 1143001553, 25),
                     chapter.Id.ToString(),
                     SesEntities.Ⴄ(0L, 8, 1048861138)
                 });
 
-                ab.Text = Config.Ⴍ(1779275959, 2, 27, 4);
-                ႷႥ.Text = (chapter.FileSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, chapterIndex, 6, 1146163650);
-                ႷႥ.Visible = true;
-                ab.Visible = true;
+                Label_PeriodStart.Text = Config.Ⴍ(1779275959, 2, 27, 4);
+                Label_PeriodEnd.Text = (chapter.FileSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, chapterIndex, 6, 1146163650);
+                Label_PeriodEnd.Visible = true;
+                Label_PeriodStart.Visible = true;
 
                 if (File.Exists(filePath))
                 {
@@ -58,10 +57,10 @@ namespace JalroVio
                     float difference = Math.Abs(fileLength - chapter.FileSizeAsByte.Value) * 100f;
                     if (difference / chapter.FileSizeAsByte.Value < 0.006f)
                     {
-                        ac.Value = ac.Maximum;
-                        ab.Text = (chapter.FileSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 2, 8, 1146163660);
-                        ad.Ⴗ += chapter.FileSizeAsByte.Value;
-                        ad.ႭႳ.Text = (ad.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 9, 2, 1146163654);
+                        ProgressBarEx_Period.Value = ProgressBarEx_Period.Maximum;
+                        Label_PeriodStart.Text = (chapter.FileSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 2, 8, 1146163660);
+                        state.Ⴗ += chapter.FileSizeAsByte.Value;
+                        Label_TimerStart.Text = (state.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 9, 2, 1146163654);
                         // A complete chapter is counted and skipped by recursing straight to the
                         // next index, one stack frame per skipped chapter, until the index reaches
                         // the chapter count.
@@ -70,43 +69,43 @@ namespace JalroVio
                     }
                 }
 
-                ad.Ⴃ = new WebClient();
-                ad.Ⴃ.DownloadFileCompleted += OnChapterDownloadCompleted;
-                ad.Ⴃ.DownloadProgressChanged += OnChapterDownloadProgressChanged;
+                downloadWorker = new WebClient();
+                downloadWorker.DownloadFileCompleted += OnChapterDownloadCompleted;
+                downloadWorker.DownloadProgressChanged += OnChapterDownloadProgressChanged;
                 // The chapter index is passed as the user state so the completion handler knows
                 // which chapter finished.
-                ad.Ⴃ.DownloadFileAsync(new Uri(chapter.DownloadURL), filePath, chapterIndex);
+                downloadWorker.DownloadFileAsync(new Uri(chapter.DownloadURL), filePath, chapterIndex);
                 return;
             }
 
-            ad.ႭႳ.Text = (Ⴃ.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 0, 5, 1146163649);
-            ႷႥ.Visible = false;
-            ab.Visible = false;
-            ad.ႥႷ.Visible = true;
-            ad.ႳႳ.Visible = false;
-            ႤႨႼ.Visible = false;
-            ad.ႳႨ.Visible = false;
-            ႷႭ.Visible = false;
-            ad.ႳႣ.Visible = false;
-            ac.Visible = false;
-            ႭႷ.Visible = true;
+            Label_TimerStart.Text = (currentBook.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 0, 5, 1146163649);
+            Label_PeriodEnd.Visible = false;
+            Label_PeriodStart.Visible = false;
+            PictureBox_TimerStart.Visible = true;
+            PictureBox_TimerStop.Visible = false;
+            Button_MiniPanelHide.Visible = false;
+            Label_PlayTimer.Visible = false;
+            ProgressBarEx_BookInfo_TimingProgress.Visible = false;
+            Label_PeriodTime.Visible = false;
+            ProgressBarEx_Period.Visible = false;
+            Panel_Music.Visible = true;
 
             // The book is marked and saved, and its row selected, before the book reference is
             // cleared.
-            Ⴜ.IsDownloaded = true;
-            this.Ⴈ.SaveChanges();
-            ႨႤ();
+            selectedBook.IsDownloaded = true;
+            this.entities.SaveChanges();
+            RefreshBookLists();
 
             object bookGrid;
-            if (Ⴜ.IsFree)
-                bookGrid = ad.ႰႳ;
+            if (selectedBook.IsFree)
+                bookGrid = DataGridView_AddBook;
             else
-                bookGrid = ad.ႥႰ;
+                bookGrid = DataGridView_BookList;
 
             // Only the first row whose book id matches is selected.
             foreach (DataGridViewRow row in (bookGrid as DataGridView).Rows)
             {
-                if ((row.DataBoundItem as Book).Id == Ⴜ.Id)
+                if ((row.DataBoundItem as Book).Id == selectedBook.Id)
                 {
                     row.Selected = true;
                     break;
@@ -114,43 +113,43 @@ namespace JalroVio
             }
 
             Ⴀ = true;
-            Ⴜ = null;
-            ad.Ⴐ = null;
-            ad.ႰႤ.Visible = true;
-            ႤႤႨ.Visible = false;
+            selectedBook = null;
+            state.Ⴐ = null;
+            TabControl1.Visible = true;
+            Label_AddbookTitle.Visible = false;
         }
 
         private void OnChapterDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs args)
         {
             // This is a whole percentage: 5 MB received of 20 MB gives 25.
-            ac.Value = (int)(args.BytesReceived * 100L / args.TotalBytesToReceive);
-            ab.Text = (args.BytesReceived / 1024L / 1024L).ToString() + d.Ⴃ(null, 1, 1, 1146163653);
+            ProgressBarEx_Period.Value = (int)(args.BytesReceived * 100L / args.TotalBytesToReceive);
+            Label_PeriodStart.Text = (args.BytesReceived / 1024L / 1024L).ToString() + d.Ⴃ(null, 1, 1, 1146163653);
         }
 
         private void OnChapterDownloadCompleted(object sender, AsyncCompletedEventArgs args)
         {
             // The client is disposed here so each chapter gets a new one.
-            if (ad.Ⴃ != null)
+            if (downloadWorker != null)
             {
-                ad.Ⴃ.Dispose();
-                ad.Ⴃ = null;
+                downloadWorker.Dispose();
+                downloadWorker = null;
             }
 
-            ad.ႰႤ.Visible = true;
-            ႤႤႨ.Visible = false;
+            TabControl1.Visible = true;
+            Label_AddbookTitle.Visible = false;
 
             // An error or cancellation stops the whole book, but only an error shows a message.
             if (args.Error != null || args.Cancelled)
             {
-                Ⴜ = null;
-                ad.Ⴐ = null;
-                ad.ႥႷ.Visible = true;
-                ad.ႳႳ.Visible = false;
-                ႤႨႼ.Visible = false;
-                ad.ႳႨ.Visible = false;
-                ႷႭ.Visible = false;
-                ad.ႳႣ.Visible = false;
-                ac.Visible = false;
+                selectedBook = null;
+                state.Ⴐ = null;
+                PictureBox_TimerStart.Visible = true;
+                PictureBox_TimerStop.Visible = false;
+                Button_MiniPanelHide.Visible = false;
+                Label_PlayTimer.Visible = false;
+                ProgressBarEx_BookInfo_TimingProgress.Visible = false;
+                Label_PeriodTime.Visible = false;
+                ProgressBarEx_Period.Visible = false;
                 if (!args.Cancelled)
                     MessageBox.Show(UpdateUtils.Ⴐ(7, 1143001381, 24), d.Ⴃ(null, 6, 5, 1146163641));
                 return;
@@ -167,23 +166,23 @@ namespace JalroVio
             {
             }
 
-            if (chapterIndex >= 0 && chapterIndex < ad.Ⴍ.Count)
+            if (chapterIndex >= 0 && chapterIndex < state.Ⴍ.Count)
             {
-                ad.Ⴗ += ad.Ⴍ.ElementAt(chapterIndex).FileSizeAsByte.Value;
-                ad.ႭႳ.Text = (ad.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
+                state.Ⴗ += state.Ⴍ.ElementAt(chapterIndex).FileSizeAsByte.Value;
+                Label_TimerStart.Text = (state.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
                 DownloadChapter((int)args.UserState + 1);
                 return;
             }
 
-            Ⴜ = null;
-            ad.Ⴐ = null;
-            ad.ႥႷ.Visible = true;
-            ad.ႳႳ.Visible = false;
-            ႤႨႼ.Visible = false;
-            ad.ႳႨ.Visible = false;
-            ႷႭ.Visible = false;
-            ad.ႳႣ.Visible = false;
-            ac.Visible = false;
+            selectedBook = null;
+            state.Ⴐ = null;
+            PictureBox_TimerStart.Visible = true;
+            PictureBox_TimerStop.Visible = false;
+            Button_MiniPanelHide.Visible = false;
+            Label_PlayTimer.Visible = false;
+            ProgressBarEx_BookInfo_TimingProgress.Visible = false;
+            Label_PeriodTime.Visible = false;
+            ProgressBarEx_Period.Visible = false;
             MessageBox.Show(SesEntities.Ⴄ(15L, 4, 1048860834), d.Ⴃ(null, 5, 7, 1146163643));
         }
 
@@ -191,17 +190,17 @@ namespace JalroVio
         {
             // If the player is already playing, only the buttons change. If it is paused, it
             // resumes without being set up again.
-            if (ႤႭ != null)
+            if (wavePlayer != null)
             {
-                if (ႤႭ.PlaybackState == PlaybackState.Playing)
+                if (wavePlayer.PlaybackState == PlaybackState.Playing)
                 {
                     ShowPauseButton();
                     return;
                 }
 
-                if (ႤႭ.PlaybackState == PlaybackState.Paused)
+                if (wavePlayer.PlaybackState == PlaybackState.Paused)
                 {
-                    ႤႭ.Play();
+                    wavePlayer.Play();
                     ShowPauseButton();
                     return;
                 }
@@ -210,11 +209,11 @@ namespace JalroVio
             ShowPauseButton();
             try
             {
-                ႠႥႰ();
+                CreateWaveOut();
             }
             catch (Exception ex)
             {
-                ႠႥႳ();
+                StopAudio();
                 MessageBox.Show(string.Format(UpdateUtils.Ⴐ(3, 1143001737, 2), ex.Message));
                 return;
             }
@@ -222,26 +221,26 @@ namespace JalroVio
             object sampleSource = null;
             try
             {
-                sampleSource = ႠႥႭ();
+                sampleSource = CreateInputStream();
             }
             catch (Exception ex)
             {
-                ႠႥႳ();
+                StopAudio();
                 MessageBox.Show(string.Format(Config.Ⴍ(1779275945, 9, 13, 3), ex.Message), d.Ⴃ(null, 12, 5, 1146163641));
                 return;
             }
 
-            ႭႣ.Maximum = (int)ad.Ⴜ.TotalTime.TotalSeconds;
-            SesEntities.ႷႣ<KryptonTrackBar>(ႭႣ, ႭႣ.Maximum / 30, '\u0018', 3);
+            TrackBar_Position.Maximum = (int)state.Ⴜ.TotalTime.TotalSeconds;
+            SesEntities.ႷႣ<KryptonTrackBar>(TrackBar_Position, TrackBar_Position.Maximum / 30, '\u0018', 3);
 
             // A saved position at or past the track length is ignored, so playback starts from the
             // beginning.
-            if (ad.Ⴓ.LastPosition.HasValue && ad.Ⴓ.LastPosition < ႭႣ.Maximum)
-                ad.Ⴜ.CurrentTime = TimeSpan.FromSeconds(ad.Ⴓ.LastPosition.Value);
+            if (state.Ⴓ.LastPosition.HasValue && state.Ⴓ.LastPosition < TrackBar_Position.Maximum)
+                state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(state.Ⴓ.LastPosition.Value);
 
             try
             {
-                ႤႭ.Init(new SampleToWaveProvider(sampleSource as ISampleProvider));
+                wavePlayer.Init(new SampleToWaveProvider(sampleSource as ISampleProvider));
             }
             catch (Exception ex)
             {
@@ -250,15 +249,15 @@ namespace JalroVio
             }
 
             // The value is scaled down by 100, for example 75 becomes 0.75.
-            ႤႣ(ad.ႥႣ.Value / 100f);
-            ႤႭ.Play();
+            volumeSetter(TrackBar_Volume.Value / 100f);
+            wavePlayer.Play();
         }
 
         private void ShowPauseButton()
         {
-            ႳႤ.Hide();
-            ႭႳ.Show();
-            ႭႳ.Location = new Point(101, 83);
+            PictureBox_Music_Play.Hide();
+            PictureBox_Music_Pause.Show();
+            PictureBox_Music_Pause.Location = new Point(101, 83);
             // This processes pending messages so the button swap is drawn before the slower setup
             // work.
             Application.DoEvents();
@@ -266,11 +265,11 @@ namespace JalroVio
 
         private void Pause()
         {
-            ႳႤ.Show();
-            ႭႳ.Hide();
+            PictureBox_Music_Play.Show();
+            PictureBox_Music_Pause.Hide();
             // The buttons always switch, but the player is paused only while it is playing.
-            if (ႤႭ != null && ႤႭ.PlaybackState == PlaybackState.Playing)
-                ႤႭ.Pause();
+            if (wavePlayer != null && wavePlayer.PlaybackState == PlaybackState.Playing)
+                wavePlayer.Pause();
         }
     }
 }

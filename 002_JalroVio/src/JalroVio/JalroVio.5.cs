@@ -29,7 +29,7 @@ namespace JalroVio
         /// <param name="angle">Angle used by the sliding effect</param>
         public static void Animate(Control ctl, Effect effect, int msec, int angle)
         {
-            int flags = ႤႼ[(int)effect];
+            int flags = lookupTable2[(int)effect];
             if (ctl.Visible)
             {
                 //Hide
@@ -42,14 +42,14 @@ namespace JalroVio
                 flags |= 0x20000;
             else if (effect == Effect.Blend)
                 throw new ArgumentException();
-            flags |= ႤႷ[(angle % 360) / 45];
-            if (!ႠႳႰ(ctl.Handle, msec, flags))
+            flags |= lookupTable1[(angle % 360) / 45];
+            if (!AnimateWindow(ctl.Handle, msec, flags))
                 throw new Exception(d.Ⴃ(null, 10, 7, 1146163661));
             // Visibility is toggled only after the call succeeds, because a failure throws first.
             ctl.Visible = !ctl.Visible;
         }
 
-        private void HookControlsEvents(object sender, PaintEventArgs e)
+        private void Panel_Music_Paint(object sender, PaintEventArgs e)
         {
         }
 
@@ -60,9 +60,9 @@ namespace JalroVio
         /// <param name="e"></param>
         private void JalroVio_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (ad.Ⴓ != null)
+            if (state.Ⴓ != null)
             {
-                Ⴃ.LastChapterRef = ad.Ⴓ.Id;
+                currentBook.LastChapterRef = state.Ⴓ.Id;
             }
 
             StopAudio();
@@ -74,22 +74,22 @@ namespace JalroVio
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e">DataGridViewRow</param>
-        private void BookmarkDataGridView_CellContentClicked(object sender, DataGridViewCellEventArgs e)
+        private void DataGridView_Bookmark_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 3)
             {
                 // The grid is bound to this list, so the row index picks the same item.
                 var bookmark = bookmarks.ElementAt(e.RowIndex);
 
-                var bookmarkdb = Ⴈ.Bookmarks.Where(bookmark1 => bookmark1.Id == bookmark.Id).FirstOrDefault();
+                var bookmarkdb = entities.Bookmarks.Where(bookmark1 => bookmark1.Id == bookmark.Id).FirstOrDefault();
 
-                Ⴈ.Bookmarks.Remove(bookmarkdb);
-                Ⴈ.SaveChanges();
+                entities.Bookmarks.Remove(bookmarkdb);
+                entities.SaveChanges();
                 bookmarks.Remove(bookmark);
                 // Clearing the DataSource first makes the grid rebind to the same list object.
-                ႰႰ.DataSource = null;
-                ႰႰ.DataSource = bookmarks;
-                ႰႰ.Refresh();
+                DataGridView_Bookmark.DataSource = null;
+                DataGridView_Bookmark.DataSource = bookmarks;
+                DataGridView_Bookmark.Refresh();
             }
         }
 
@@ -98,27 +98,27 @@ namespace JalroVio
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e">DataGridViewRow</param>
-        private void BookmarkDataGridView_RowHeaderMouseClick(object sender, DataGridViewCellEventArgs e)
+        private void DataGridView_Bookmark_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             var bookmark = bookmarks.ElementAt(e.RowIndex);
 
-            if (Ⴃ != null && bookmark.BookRef == Ⴃ.Id)
+            if (currentBook != null && bookmark.BookRef == currentBook.Id)
             {
 
-                Chapter chapter = ad.Ⴍ.Where(chapter1 => chapter1.Id == bookmark.ChapterRef).FirstOrDefault();
+                Chapter chapter = state.Ⴍ.Where(chapter1 => chapter1.Id == bookmark.ChapterRef).FirstOrDefault();
 
                 if (chapter != null)
                 {
                     // This is an offset from the current chapter: bookmark at index 5 and current
                     // at index 2 gives 3.
-                    var source = ad.Ⴍ.IndexOf(chapter) - ad.Ⴍ.IndexOf(ad.Ⴓ);
-                    ChangeChapter(source, true);
-                    PlayChapter();
-                    if (ႤႭ != null)
+                    var source = state.Ⴍ.IndexOf(chapter) - state.Ⴍ.IndexOf(state.Ⴓ);
+                    MoveChapter(source, true);
+                    Play();
+                    if (wavePlayer != null)
                     {
                         // The seek happens after PlayChapter, so it applies to the newly opened
                         // stream.
-                        ad.Ⴜ.CurrentTime = TimeSpan.FromSeconds(bookmark.TimeAsSecond);
+                        state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(bookmark.TimeAsSecond);
                     }
                 }
 
@@ -130,17 +130,17 @@ namespace JalroVio
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e">DataGridViewRow</param>
-        private void TimerDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void DataGridView_Timer_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // The flag is cleared first so that it stays set only after a click on row 5 or
             // higher.
-            ႥႨ = false;
+            stateFlag = false;
 
             // Row 0, or a header click (index -1), clears the stop time and reselects row 0.
             if (e.RowIndex <= 0)
             {
-                ad.ႠႤ = null;
-                ႰႥ.Rows[0].Selected = true;
+                state.ႠႤ = null;
+                DataGridView_Timer.Rows[0].Selected = true;
                 return;
             }
 
@@ -148,13 +148,13 @@ namespace JalroVio
             // chapter end.
             if (e.RowIndex >= 5)
             {
-                ႥႨ = true;
+                stateFlag = true;
                 return;
             }
 
             // Rows 1 to 4 set the stop time 15 minutes apart, so row 2 stops playback 30 minutes
             // from now. Times are in UTC so the tick check compares like with like.
-            ad.ႠႤ = DateTime.UtcNow.AddMinutes(e.RowIndex * 15);
+            state.ႠႤ = DateTime.UtcNow.AddMinutes(e.RowIndex * 15);
         }
 
         private void BookmarksPanel_MouseEnter(object sender, EventArgs e)
@@ -169,33 +169,33 @@ namespace JalroVio
 
         private void StopAudio()
         {
-            ႳႤ.Show();
-            ႭႳ.Hide();
+            PictureBox_Music_Play.Show();
+            PictureBox_Music_Pause.Hide();
 
-            if (ႤႭ != null)
+            if (wavePlayer != null)
             {
-                if (ad.Ⴓ != null)
+                if (state.Ⴓ != null)
                 {
-                    ad.Ⴓ.LastPosition = ႭႣ.Value;
-                    Ⴈ.SaveChanges();
+                    state.Ⴓ.LastPosition = TrackBar_Position.Value;
+                    entities.SaveChanges();
                 }
 
-                ႤႭ.Stop();
+                wavePlayer.Stop();
                 CloseWaveOut();
             }
         }
 
         private ISampleProvider CreateInputStream()
         {
-            var fileReader = new SesFileReader(GetAudioFilePath(), GetFilePassword(), Crypto.AESDecrypt(ad.Ⴄ.Cfg03),
-                Ⴃ.BookKey, ad.Ⴓ.ChapterKey, Ⴃ.OrderLineKey, AudioStoreUtils.GetClientCode(),
-                SesEntities.Ⴄ(0L, 4, 1048862573), Crypto.AESDecrypt(ad.Ⴓ.ValidationHash));
-            ad.Ⴜ = fileReader as WaveStream;
+            var fileReader = new SesFileReader(GetAudioFilePath(), GetFilePassword(), Crypto.AESDecrypt(cfg.Cfg03),
+                currentBook.BookKey, state.Ⴓ.ChapterKey, currentBook.OrderLineKey, AudioStoreUtils.GetClientCode(),
+                SesEntities.Ⴄ(0L, 4, 1048862573), Crypto.AESDecrypt(state.Ⴓ.ValidationHash));
+            state.Ⴜ = fileReader as WaveStream;
 
-            var sampleChannel = new SampleChannel(ad.Ⴜ, true);
+            var sampleChannel = new SampleChannel(state.Ⴜ, true);
             // The setter reaches the current channel and is cleared when the stream is disposed,
             // so volume changes made with no stream are ignored.
-            ႤႣ = volume => sampleChannel.Volume = volume;
+            volumeSetter = volume => sampleChannel.Volume = volume;
             return new MeteringSampleProvider(sampleChannel);
         }
 
@@ -203,21 +203,21 @@ namespace JalroVio
         {
             // The old output is closed first so that only one output and one stop handler exist.
             CloseWaveOut();
-            ႤႭ = new WaveOut();
-            ႤႭ.PlaybackStopped += OnPlaybackStopped;
+            wavePlayer = new WaveOut();
+            wavePlayer.PlaybackStopped += OnPlaybackStopped;
         }
 
         private void OnPlaybackStopped(object sender, StoppedEventArgs e)
         {
             // With the flag set, the end of a chapter stops playback instead of moving to the next
             // one.
-            if (ႥႨ)
+            if (stateFlag)
             {
                 StopAudio();
             }
-            else if (ChangeChapter(1, true))
+            else if (MoveChapter(1, true))
             {
-                PlayChapter();
+                Play();
             }
             else
             {
@@ -234,81 +234,81 @@ namespace JalroVio
 
         private void CloseWaveOut()
         {
-            if (ႤႭ != null)
+            if (wavePlayer != null)
             {
                 // The output is stopped before the stream it reads from is disposed.
-                ႤႭ.Stop();
+                wavePlayer.Stop();
             }
 
-            if (ad.Ⴜ != null)
+            if (state.Ⴜ != null)
             {
-                ad.Ⴜ.Dispose();
-                ႤႣ = null;
+                state.Ⴜ.Dispose();
+                volumeSetter = null;
             }
 
-            if (ႤႭ != null)
+            if (wavePlayer != null)
             {
-                ႤႭ.Dispose();
-                ႤႭ = null;
+                wavePlayer.Dispose();
+                wavePlayer = null;
             }
         }
 
-        private void VolumeTrackBar_ValueChanged(object sender, EventArgs e)
+        private void TrackBar_Volume_ValueChanged(object sender, EventArgs e)
         {
-            if (ႤႣ != null)
+            if (volumeSetter != null)
             {
                 // Dividing by 100 turns 75 into a volume of 0.75.
-                ႤႣ(ad.ႥႣ.Value / 100f);
+                volumeSetter(TrackBar_Volume.Value / 100f);
             }
         }
 
-        private void ChapterTrackBar_Scroll(object sender, EventArgs e)
+        private void TrackBar_Position_ValueChanged(object sender, EventArgs e)
         {
-            if (ႤႭ != null)
+            if (wavePlayer != null)
             {
-                ad.Ⴜ.CurrentTime = TimeSpan.FromSeconds(ႭႣ.Value);
+                state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value);
             }
 
-            if (ad.Ⴓ != null)
+            if (state.Ⴓ != null)
             {
-                ad.Ⴓ.LastPosition = ႭႣ.Value;
+                state.Ⴓ.LastPosition = TrackBar_Position.Value;
             }
 
-            ad.ႠႨ.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(ႭႣ.Value));
+            Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(TrackBar_Position.Value));
         }
 
-        private void PlaybackTimer_Tick(object sender, EventArgs e)
+        private void Timer_Book_Period_Timing_Tick(object sender, EventArgs e)
         {
-            if (ႤႭ == null || ad.Ⴜ == null)
+            if (wavePlayer == null || state.Ⴜ == null)
             {
                 return;
             }
 
             // While the output is stopped the position reads as zero instead of the stream's last
             // time, so the bar resets after a stop.
-            TimeSpan currentTime = ႤႭ.PlaybackState == PlaybackState.Stopped ? TimeSpan.Zero : ad.Ⴜ.CurrentTime;
-            ႭႣ.Value = (int)currentTime.TotalSeconds;
-            ad.ႠႨ.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(ႭႣ.Value));
+            TimeSpan currentTime = wavePlayer.PlaybackState == PlaybackState.Stopped ? TimeSpan.Zero : state.Ⴜ.CurrentTime;
+            TrackBar_Position.Value = (int)currentTime.TotalSeconds;
+            Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(TrackBar_Position.Value));
 
-            if (ad.ႠႤ.HasValue && DateTime.UtcNow >= ad.ႠႤ.Value)
+            if (state.ႠႤ.HasValue && DateTime.UtcNow >= state.ႠႤ.Value)
             {
-                ad.ႠႤ = null;
-                ႰႥ.Rows[0].Selected = true;
+                state.ႠႤ = null;
+                DataGridView_Timer.Rows[0].Selected = true;
                 StopAudio();
             }
         }
 
         private string GetAudioFilePath()
         {
-            return string.Concat(AudioStoreUtils.GetAudioPath(), Ⴃ.BookKey, UpdateUtils.Ⴐ(4, 1143001558, 2),
-                ad.Ⴓ.Id.ToString(), SesEntities.Ⴄ(13L, 1, 1048861147));
+            return string.Concat(AudioStoreUtils.GetAudioPath(), currentBook.BookKey, UpdateUtils.Ⴐ(4, 1143001558, 2),
+                state.Ⴓ.Id.ToString(), SesEntities.Ⴄ(13L, 1, 1048861147));
         }
 
         private string GetFilePassword()
         {
             // BookKey must be at least 13 characters long, or Substring throws.
             return new string(new char[] { K1, SesFileReader.K2, Book.K3, SeekableCryptoStream.K4, global::Ⴈ.ႰႤ.s, Login.K6 })
-                + Ⴃ.BookKey.Substring(9, 4)
+                + currentBook.BookKey.Substring(9, 4)
                 + new string(new char[] { Login.S1, global::Ⴈ.ႰႤ.Ⴃ, SeekableCryptoStream.S3, Book.S4, SesFileReader.S5, S6 });
         }
 

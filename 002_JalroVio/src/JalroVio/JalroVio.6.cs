@@ -13,23 +13,23 @@ namespace JalroVio
 {
     public partial class JalroVio : Form
     {
-        void BookListGrid_KeyDown(object sender, KeyEventArgs e)
+        void JalroVio_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
                 case Keys.Space:
                     // Pauses only while playing. When the player is null, paused or stopped, Space
                     // starts playback.
-                    if (player != null && player.PlaybackState == PlaybackState.Playing) PausePlayback(); else StartPlayback();
+                    if (wavePlayer != null && wavePlayer.PlaybackState == PlaybackState.Playing) Pause(); else Play();
                     break;
                 // SuppressKeyPress keeps the grid from also moving its selection on the arrow
                 // keys.
-                case Keys.Right: NextBtn_Click(null, null); e.SuppressKeyPress = true; break;
-                case Keys.Left: PreviousBtn_Click(null, null); e.SuppressKeyPress = true; break;
+                case Keys.Right: PictureBox_Next_Click(null, null); e.SuppressKeyPress = true; break;
+                case Keys.Left: PictureBox_Previous_Click(null, null); e.SuppressKeyPress = true; break;
                 // Steps by 5 only when a full step fits. At 97 Up does nothing, so Value never
                 // goes past 100, and at 3 Down does nothing, so it never drops below 0.
-                case Keys.Up: if (trckbar.Value <= 95) trckbar.Value += 5; e.SuppressKeyPress = true; break;
-                case Keys.Down: if (trckbar.Value >= 5) trckbar.Value -= 5; e.SuppressKeyPress = true; break;
+                case Keys.Up: if (TrackBar_Volume.Value <= 95) TrackBar_Volume.Value += 5; e.SuppressKeyPress = true; break;
+                case Keys.Down: if (TrackBar_Volume.Value >= 5) TrackBar_Volume.Value -= 5; e.SuppressKeyPress = true; break;
             }
         }
 
@@ -42,33 +42,33 @@ namespace JalroVio
                 // so the next start has no session either way.
                 try
                 {
-                    dbContext.Config.Remove(cfg);
-                    dbContext.SaveChanges();
+                    entities.Config.Remove(cfg);
+                    entities.SaveChanges();
                 }
                 catch { File.Delete(AudioStoreUtils.GetDataPath() + "data.sqlite"); }
                 // Cleanup runs before Close and Exit so the database is released before the
                 // process ends.
-                dbContext.Cleanup();
+                entities.Cleanup();
                 Close();
                 System.Windows.Forms.Application.Exit();
             }
         }
-        void ClearDownloads_Click(object sender, EventArgs e)
+        void Button_AddBook_Cancel_Click(object sender, EventArgs e)
         {
             if (KryptonMessageBox.Show("Пожалуйста, выберите «Да», если вы хотите удалить все загруженные книги.",
                 "Подтвердить удаление?", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.No)
                 return;
 
-            if (!book.IsDownloaded)
+            if (!currentBook.IsDownloaded)
             {
                 KryptonMessageBox.Show("В левой части находится список каталогов магазина аудиокниг", "Похоже, что сейчас в вашем списке нет загруженных книг!");
                 return;
             }
 
-            var folder = AudioStoreUtils.GetAudioPath() + book.BookKey;
+            var folder = AudioStoreUtils.GetAudioPath() + currentBook.BookKey;
             // Each chapter row maps to one file named by its Id. Missing files are skipped, and a
             // locked file shows a message while the loop goes on.
-            foreach (var i in dbContext.Chapter.Where(k => k.BookKey == book.BookKey))
+            foreach (var i in entities.Chapter.Where(k => k.BookKey == currentBook.BookKey))
             {
                 var filename = folder + "\\" + i.Id.ToString() + ".mp3";
 
@@ -79,12 +79,12 @@ namespace JalroVio
                 }
             }
             // The flag is cleared even when some chapter files could not be deleted.
-            book.IsDownloaded = false;
-            dbContext.SaveChanges();
-            RefreshTree_Click(null, null);
+            currentBook.IsDownloaded = false;
+            entities.SaveChanges();
+            OnBooksUpdated(null, null);
         }
 
-        void CancelDownload_Click(object sender, EventArgs e)
+        void Button_MiniPanelHide_Click(object sender, EventArgs e)
         {
             if (downloadWorker == null)
                 return;
@@ -94,7 +94,7 @@ namespace JalroVio
                 downloadWorker.CancelAsync();
         }
 
-        void Tabs_SelectedIndexChanged(object sender, EventArgs e)
+        void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             var tabs = sender as TabControl;
             if (tabs == null)
@@ -103,17 +103,17 @@ namespace JalroVio
             // Index 0 is the library tab. Any other index is treated as downloads.
             if (tabs.SelectedIndex == 0)
             {
-                emptyListLabel.Visible = libraryBooks.Count() == 0;
-                RefreshTree_Click(libraryRefreshButton, new EventArgs());
+                Label_NoBook.Visible = libraryBooks.Count() == 0;
+                OnBooksUpdated(libraryRefreshButton, new EventArgs());
             }
             else
             {
-                emptyListLabel.Visible = downloadedBooks.Count() == 0;
-                RefreshTree_Click(downloadsRefreshButton, new EventArgs());
+                Label_NoBook.Visible = downloadedBooks.Count() == 0;
+                OnBooksUpdated(downloadsRefreshButton, new EventArgs());
             }
         }
 
-        void kryptonLabel1_MouseHover(object sender, EventArgs e)// Proccess.Start web browser with URL
+        void Label_Header_Click(object sender, EventArgs e)// Proccess.Start web browser with URL
         {
             openit("http://www.audiobooks.example/");
         }

@@ -17,28 +17,28 @@ namespace JalroVio
         }
         private bool IsBookmarkOfSelectedBook(Bookmarks bookmark)
         {
-            return bookmark.BookRef == this.Ⴍ;
+            return bookmark.BookRef == this.currentIndex;
         }
         private bool IsSelectedBook(Book book)
         {
-            return book.Id == this.Ⴍ;
+            return book.Id == this.currentIndex;
         }
         private bool IsChapterOfSelectedBook(Chapter chapter)
         {
-            return chapter.BookRef == this.Ⴍ;
+            return chapter.BookRef == this.currentIndex;
         }
         private bool BelongsToSelectedBook(Bookmarks bookmark)
         {
-            return bookmark.BookRef == this.Ⴍ;
+            return bookmark.BookRef == this.currentIndex;
         }
         private bool IsSelectedChapter(Chapter chapter)
         {
-            return chapter.Id == this.ႤႥ;
+            return chapter.Id == this.selectedChapterId;
         }
         private bool IsChapterOfCurrentBook(Chapter chapter)
         {
             // Ⴃ must be set before this is called.
-            return chapter.BookRef == this.Ⴃ.Id;
+            return chapter.BookRef == this.currentBook.Id;
         }
     }
     public class UpdateInfo
@@ -51,7 +51,7 @@ namespace JalroVio
         public string UpdatePath;
         public string DownloadPath;
         public string SetupPath;
-        private static readonly string updateInfoUrl = "https://updates.example/update.xml";
+        private static readonly string updateInfoUrl = System.Configuration.ConfigurationManager.AppSettings["UpdateInfoUrl"] ?? "https://updates.example/update.xml";
         private static UpdateInfo instance;
         /// <summary>
         /// Created lazily on first access, and the constructor contacts the update server, so that

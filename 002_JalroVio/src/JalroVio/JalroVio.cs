@@ -22,8 +22,8 @@ namespace JalroVio
 		public List<BookmarkDTO> bookmarks;
 		public List<TimerInfoDTO> timerOptions;
 
-		private PictureBox pictureBox1;
-		private PictureBox pictureBox2;
+		private PictureBox PictureBox_Close;
+		private PictureBox PictureBox_Minimize;
 		private Panel panel1;
 		private PictureBox pictureBox3;
 		private PictureBox pictureBox4;
@@ -31,17 +31,17 @@ namespace JalroVio
 		private PictureBox pictureBox6;
 		private PictureBox pictureBox7;
 		private Label label1;
-		private Panel panel2;
+		private Panel Panel_Timer;
 		private Label label2;
 		private Panel panel3;
-		private DataGridView timerGrid;
-		private Panel panel4;
-		private DataGridView bookmarkGrid;
+		private DataGridView DataGridView_Timer;
+		private Panel Panel_Bookmark;
+		private DataGridView DataGridView_Bookmark;
 		private Panel panel5;
 		private Label label3;
 		private PictureBox pictureBox8;
 		private PictureBox pictureBox9;
-		private KryptonTrackBar positionTrackBar;
+		private KryptonTrackBar TrackBar_Position;
 		private Panel panel6;
 		private BindingSource bindingSource1;
 		private BindingSource bindingSource2;
@@ -53,8 +53,8 @@ namespace JalroVio
 		private DataGridViewTextBoxColumn column4;
 		private Label label4;
 		private Label label5;
-		private ProgressBarEx progressBar1;
-		private ProgressBarEx progressBar2;
+		private ProgressBarEx ProgressBarEx_BookInfo_TimingProgress;
+		private ProgressBarEx ProgressBarEx_Period;
 		private Label label6;
 		private DataGridViewTextBoxColumn column5;
 		private DataGridViewTextBoxColumn column6;
@@ -70,15 +70,15 @@ namespace JalroVio
 
 		public JalroVio()
 		{
-			ႠႭႼ();
+			InitializeComponent();
 			entities = new SesEntities();
-			state.Ⴄ = entities.Config.FirstOrDefault();
+			cfg = entities.Config.FirstOrDefault();
 			// Books are split by their Hidden flag into two separate lists.
-			state.Ⴀ = entities.Book.Where(e => !e.Hidden).ToList() as List<Book>;
-			state.Ⴅ = (entities.Book.Where(e => e.Hidden).ToList() as List<Book>);
-			Bookmarks.ႠႭ(state.ႭႭ, state.Ⴀ.Count() == 0, 923, 953);
+			libraryBooks = entities.Book.Where(e => !e.Hidden).ToList() as List<Book>;
+			downloadedBooks = (entities.Book.Where(e => e.Hidden).ToList() as List<Book>);
+			Bookmarks.ႠႭ(Label_NoBook, libraryBooks.Count() == 0, 923, 953);
 			startDownloadPictures();
-			ProgressBarEx.ႥႷ(state.ႥႣ, 100, 910, 1019);
+			ProgressBarEx.ႥႷ(TrackBar_Volume, 100, 910, 1019);
 			timerOptions = new List<TimerInfoDTO>
 			{
 				new TimerInfoDTO(1, 0, d.Ⴃ(null, 4, 7, 1146163592)),
@@ -88,20 +88,20 @@ namespace JalroVio
 				new TimerInfoDTO(5, 60, d.Ⴃ(null, 0, 6, 1146163638)),
 				new TimerInfoDTO(6, 1000, SesEntities.Ⴄ(6L, 2, 1048860782))
 			};
-			UpdateUtils.ႨႷ(timerGrid, timerOptions, 803, 895);
-			Splash.ႤႼ(progressBar1, Splash.ႣႷ(30, 185, 255, 'ű', 299), 719, '˞');
-			Bookmarks.ႠႥ(progressBar1, Splash.ႣႷ(30, 185, 255, 'Ξ', 964), 'ϔ', 'Ι');
-			Splash.ႤႼ(progressBar2, Splash.ႣႷ(30, 185, 255, 'Ʈ', 500), 994, 'ϳ');
-			progressBar2.BackColor = Color.FromArgb(30, 185, 255);
-			new ToolTip().SetToolTip(pictureBox2, d.Ⴃ(null, 1, 3, 1146163928));
-			new ToolTip().SetToolTip(pictureBox1, SesEntities.Ⴄ(4L, 7, 1048861254));
+			UpdateUtils.ႨႷ(DataGridView_Timer, timerOptions, 803, 895);
+			Splash.ႤႼ(ProgressBarEx_BookInfo_TimingProgress, Splash.ႣႷ(30, 185, 255, 'ű', 299), 719, '˞');
+			Bookmarks.ႠႥ(ProgressBarEx_BookInfo_TimingProgress, Splash.ႣႷ(30, 185, 255, 'Ξ', 964), 'ϔ', 'Ι');
+			Splash.ႤႼ(ProgressBarEx_Period, Splash.ႣႷ(30, 185, 255, 'Ʈ', 500), 994, 'ϳ');
+			ProgressBarEx_Period.BackColor = Color.FromArgb(30, 185, 255);
+			new ToolTip().SetToolTip(PictureBox_Minimize, d.Ⴃ(null, 1, 3, 1146163928));
+			new ToolTip().SetToolTip(PictureBox_Close, SesEntities.Ⴄ(4L, 7, 1048861254));
 		}
 
 		private void RefreshBookLists()
 		{
 			// Both lists put recommended books first and, within that, the newest by CreateDate.
-			UpdateUtils.ႨႷ(state.ႥႰ, state.Ⴀ.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList(), 931, 1023);
-			state.ႰႳ.DataSource = state.Ⴅ.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList();
+			UpdateUtils.ႨႷ(DataGridView_BookList, libraryBooks.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList(), 931, 1023);
+			DataGridView_AddBook.DataSource = downloadedBooks.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList();
 		}
 
 		private void OnBooksUpdated(object sender, EventArgs e)
@@ -138,47 +138,47 @@ namespace JalroVio
 			}
 		}
 
-		private void CloseButton_Click(object sender, EventArgs e)
+		private void PictureBox_Close_Click(object sender, EventArgs e)
 		{
-			ႠႥႳ();
+			StopAudio();
 			Config.ႤႰ(this, 669, '˦');
 			Application.Exit();
 		}
 
-		private void MinimizeButton_Click(object sender, EventArgs e)
+		private void PictureBox_Minimize_Click(object sender, EventArgs e)
 		{
 			Config.ႣႼ(this, FormWindowState.Minimized, 'ļ', 285);
 		}
 
-		private void TogglePanel4_Click(object sender, EventArgs e)
+		private void PictureBox_Bookmarks_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(panel4, 826, 804))
+			if (SesEntities.ႥႠ(Panel_Bookmark, 826, 804))
 			{
-				Splash.ႣႥ(state.ႥႥ, 550, 'ɠ');
-				Splash.ႣႥ(panel2, 563, 'ɵ');
-				Splash.ႣႥ(panel4, 560, 'ɶ');
+				Splash.ႣႥ(Panel_Chapter, 550, 'ɠ');
+				Splash.ႣႥ(Panel_Timer, 563, 'ɵ');
+				Splash.ႣႥ(Panel_Bookmark, 560, 'ɶ');
 				return;
 			}
 			else
 			{
-				Splash.ႣႥ(state.ႥႥ, 360, 'Į');
-				panel2.Hide();
-				panel4.Hide();
+				Splash.ႣႥ(Panel_Chapter, 360, 'Į');
+				Panel_Timer.Hide();
+				Panel_Bookmark.Hide();
 				// panel2, panel4 and the chapter list share the spot (22, 82); the others are
 				// hidden first so only one shows there.
-				panel4.Location = new System.Drawing.Point(22, 82);
+				Panel_Bookmark.Location = new System.Drawing.Point(22, 82);
 			}
 
-			ႠႳႭ(panel4);
+			PlayButtonExMouseEnter(Panel_Bookmark);
 		}
 
-		private void ToggleChapterList_Click(object sender, EventArgs e)
+		private void Button_AddBook_Ok_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(state.ႥႥ, 355, 381))
+			if (SesEntities.ႥႠ(Panel_Chapter, 355, 381))
 			{
-				Splash.ႣႥ(state.ႥႥ, 859, '̝');
-				Splash.ႣႥ(panel2, 132, 'Â');
-				Splash.ႣႥ(panel4, 418, 'Ǥ');
+				Splash.ႣႥ(Panel_Chapter, 859, '̝');
+				Splash.ႣႥ(Panel_Timer, 132, 'Â');
+				Splash.ႣႥ(Panel_Bookmark, 418, 'Ǥ');
 				return;
 			}
 
@@ -190,72 +190,72 @@ namespace JalroVio
 				chapterId = state.Ⴓ.Id;
 			}
 
-			Splash.ႣႥ(panel2, 605, 'ț');
-			Splash.ႣႥ(panel4, 58, '|');
-			global::Ⴈ.ႰႰ.ႠႷ(state.ႥႥ, new System.Drawing.Point(22, 82), 750, 739);
-			ႠႳႭ(state.ႥႥ);
+			Splash.ႣႥ(Panel_Timer, 605, 'ț');
+			Splash.ႣႥ(Panel_Bookmark, 58, '|');
+			global::Ⴈ.ႰႰ.ႠႷ(Panel_Chapter, new System.Drawing.Point(22, 82), 750, 739);
+			PlayButtonExMouseEnter(Panel_Chapter);
 			// A chapterId of 0 means no chapter was current, so no row is reselected.
 			if (chapterId > 0)
 			{
 				Chapter chapter = state.Ⴍ.Where(c => c.Id == chapterId).FirstOrDefault();
 				int num = state.Ⴍ.IndexOf(chapter);
-				if (num < state.ႥႳ.Rows.Count)
+				if (num < DataGridview_ChapterList.Rows.Count)
 				{
-					state.ႥႳ.Rows[num].Selected = true;
+					DataGridview_ChapterList.Rows[num].Selected = true;
 				}
 			}
 		}
 
-		private void TogglePanel2_Click(object sender, EventArgs e)
+		private void PictureBox_Timer_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(panel2, 324, 346))
+			if (SesEntities.ႥႠ(Panel_Timer, 324, 346))
 			{
-				Splash.ႣႥ(state.ႥႥ, 16, 'V');
-				Splash.ႣႥ(panel2, 761, 'ʿ');
-				Splash.ႣႥ(panel4, 334, 'Ĉ');
+				Splash.ႣႥ(Panel_Chapter, 16, 'V');
+				Splash.ႣႥ(Panel_Timer, 761, 'ʿ');
+				Splash.ႣႥ(Panel_Bookmark, 334, 'Ĉ');
 				return;
 			}
 			else
 			{
-				Splash.ႣႥ(state.ႥႥ, 715, 'ʍ');
-				panel2.Hide();
-				panel4.Hide();
-				panel2.Location = new System.Drawing.Point(22, 82);
+				Splash.ႣႥ(Panel_Chapter, 715, 'ʍ');
+				Panel_Timer.Hide();
+				Panel_Bookmark.Hide();
+				Panel_Timer.Location = new System.Drawing.Point(22, 82);
 			}
 
-			ႠႳႭ(panel2);
+			PlayButtonExMouseEnter(Panel_Timer);
 		}
 
-		private void ButtonA_Click(object sender, EventArgs e)
+		private void PictureBox_Music_Play_Click(object sender, EventArgs e)
 		{
-			ႠႥႤ();
+			Play();
 		}
 
-		private void ButtonB_Click(object sender, EventArgs e)
+		private void PictureBox_Music_Pause_Click(object sender, EventArgs e)
 		{
-			ႠႥႥ();
+			Pause();
 		}
 
-		private void Panel2Close_Click(object sender, EventArgs e)
+		private void Button_TimerClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(panel2, 821, 'ͳ');
+			Splash.ႣႥ(Panel_Timer, 821, 'ͳ');
 		}
 
-		private void Panel4Close_Click(object sender, EventArgs e)
+		private void Button_BookmarkClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(panel4, 511, 'ƹ');
+			Splash.ႣႥ(Panel_Bookmark, 511, 'ƹ');
 		}
 
-		private void ChapterListClose_Click(object sender, EventArgs e)
+		private void Button_ChapterClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(state.ႥႥ, 303, 'ũ');
+			Splash.ႣႥ(Panel_Chapter, 303, 'ũ');
 		}
 
-		private void BookmarkButton_Click(object sender, EventArgs e)
+		private void PictureBox_TimerStart_Click(object sender, EventArgs e)
 		{
 			if (selectedBook == null)
 			{
-				ႠႠႣ();
+				PrepareBookDownload();
 			}
 			else
 			{
@@ -263,12 +263,12 @@ namespace JalroVio
 			}
 		}
 
-		private void NextChapter_Click(object sender, EventArgs e)
+		private void PictureBox_Next_Click(object sender, EventArgs e)
 		{
 			MoveChapter(1, true);
 		}
 
-		private void PreviousChapter_Click(object sender, EventArgs e)
+		private void PictureBox_Previous_Click(object sender, EventArgs e)
 		{
 			MoveChapter(-1, true);
 		}
@@ -302,14 +302,14 @@ namespace JalroVio
 			state.Ⴈ = autoPlay;
 			// A target index that has a row in the chapter grid goes through the grid; otherwise
 			// the chapter id is stored and ႠႠႤ is called directly.
-			if (num < SesEntities.ႥႨ(Config.ႥႰ(state.ႥႳ, 'Š', 376), 460, 'ǆ'))
+			if (num < SesEntities.ႥႨ(Config.ႥႰ(DataGridview_ChapterList, 'Š', 376), 460, 'ǆ'))
 			{
-				ProgressBarEx.ႥႭ(Service_v10SoapClient.ႥႼ(Config.ႥႰ(state.ႥႳ, 'Υ', 957), num, 'Ŗ', 'ę'), true, 955, 944);
+				ProgressBarEx.ႥႭ(Service_v10SoapClient.ႥႼ(Config.ႥႰ(DataGridview_ChapterList, 'Υ', 957), num, 'Ŗ', 'ę'), true, 955, 944);
 			}
 			else
 			{
 				selectedChapterId = state.Ⴍ.ElementAt(num).Id;
-				ႠႠႤ(null, null);
+				DataGridview_ChapterList_SelectionChanged(null, null);
 			}
 
 			return true;
@@ -321,11 +321,33 @@ namespace JalroVio
 		private int selectedChapterId;
 		private IWavePlayer wavePlayer;
 		private Action<float> volumeSetter;
-		private static int[] lookupTable1;
-		private static int[] lookupTable2;
+		private static int[] lookupTable1 = { 1, 5, 4, 6, 2, 10, 8, 9 };
+		private static int[] lookupTable2 = { 0, 0x40000, 0x10, 0x80000 };
 		private bool stateFlag;
+		// True when every chapter file of the current book is downloaded.
+		private bool Ⴀ;
+		private Config cfg;
+		private List<Book> libraryBooks;
+		private List<Book> downloadedBooks;
+		private System.Net.WebClient downloadWorker;
+		private Button libraryRefreshButton;
+		private Button downloadsRefreshButton;
 
-		private void ForwardButton_Click(object sender, EventArgs e)
+		private void JalroVio_Load(object sender, EventArgs e)
+		{
+			RefreshBookLists();
+		}
+
+		private void PictureBox_Music_Stop_Click(object sender, EventArgs e)
+		{
+			StopAudio();
+		}
+
+		private void Label_PlayTimer_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void PictureBox_SlideForward_Click(object sender, EventArgs e)
 		{
 			// Nothing is loaded to seek while wavePlayer is null.
 			if ((object)wavePlayer == null)
@@ -335,17 +357,17 @@ namespace JalroVio
 
 			// Skips 30 seconds ahead, clamped to the end. At 590 with an end of 600, 590 + 30
 			// reaches the end, so playback lands on 600 rather than 620.
-			if (ProgressBarEx.ႥႣ(positionTrackBar, 468, 506) + 30 >= Splash.ႭႷ(positionTrackBar, 3, 31))
+			if (ProgressBarEx.ႥႣ(TrackBar_Position, 468, 506) + 30 >= Splash.ႭႷ(TrackBar_Position, 3, 31))
 			{
-				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(positionTrackBar.Maximum);
+				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Maximum);
 			}
 			else
 			{
-				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(positionTrackBar, 265, 295) + 30, 719, 682), 357, 'Ġ');
+				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(TrackBar_Position, 265, 295) + 30, 719, 682), 357, 'Ġ');
 			}
 		}
 
-		private void RewindButton_Click(object sender, EventArgs e)
+		private void PictureBox_SlideBackward_Click(object sender, EventArgs e)
 		{
 			if ((object)wavePlayer == null)
 			{
@@ -354,17 +376,17 @@ namespace JalroVio
 
 			// Skips 30 seconds back, clamped to zero. At 20, 20 - 30 is below zero, so playback
 			// restarts at 0 rather than -10.
-			if (ProgressBarEx.ႥႣ(positionTrackBar, 599, 633) - 30 <= 0)
+			if (ProgressBarEx.ႥႣ(TrackBar_Position, 599, 633) - 30 <= 0)
 			{
 				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(0.0);
 			}
 			else
 			{
-				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(positionTrackBar, 333, 355) - 30, 993, 900), 313, 'ż');
+				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(TrackBar_Position, 333, 355) - 30, 993, 900), 313, 'ż');
 			}
 		}
 
-		private void AddBookmark_Click(object sender, EventArgs e)
+		private void PictureBox_AddBookmark_Click(object sender, EventArgs e)
 		{
 			if ((object)wavePlayer == null)
 			{
@@ -385,8 +407,8 @@ namespace JalroVio
 			this.entities.SaveChanges();
 			// Lists only bookmarks whose book has the same Hidden flag as showHidden.
 			bookmarks = BookmarkDTO.fromEntityList(this.entities.Bookmarks.Where(b => b.Book.Hidden == showHidden).ToList());
-			bookmarkGrid.DataSource = bookmarks;
-			bookmarkGrid.Refresh();
+			DataGridView_Bookmark.DataSource = bookmarks;
+			DataGridView_Bookmark.Refresh();
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace JalroVio
     /// Startup form. It tries to sign in with the saved credentials and then opens either the main
     /// window or the Login window.
     /// </summary>
-    public class Splash : System.Windows.Forms.Form
+    public partial class Splash : System.Windows.Forms.Form
     {
         private AudioStoreServiceReference.Service_v10SoapClient wsClient;
         private Config objConfig;

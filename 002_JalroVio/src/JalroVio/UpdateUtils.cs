@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace JalroVio
 {
-    public static class UpdateUtils
+    public static partial class UpdateUtils
     {
         public static UpdateStatus GetUpdateStatus()
         {

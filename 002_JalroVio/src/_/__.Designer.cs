@@ -13,7 +13,7 @@ namespace Ⴈ {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal sealed class ႰႰ {
+    internal sealed partial class ႰႰ {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

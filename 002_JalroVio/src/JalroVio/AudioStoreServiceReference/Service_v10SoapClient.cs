@@ -4,7 +4,7 @@ namespace JalroVio.AudioStoreServiceReference {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class Service_v10SoapClient : System.ServiceModel.ClientBase<Service_v10Soap>, Service_v10Soap {
+    public partial class Service_v10SoapClient : System.ServiceModel.ClientBase<Service_v10Soap>, Service_v10Soap {
 
         #region Compiler Generated
 
@@ -34,7 +34,7 @@ namespace JalroVio.AudioStoreServiceReference {
         }
         
         public System.Threading.Tasks.Task<ServiceLoginResult> LoginAsync(string SecurityCode, string Email, string Password, ChannelType Channel, string ClientCode) {
-            return base.Channel.LoginAsync(SecurityCode, Email, Password, Channel, ClientCode);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.Login(SecurityCode, Email, Password, Channel, ClientCode));
         }
         
         public ServiceLoginResult LoginTempiOS(string SecurityCode, string Email, string Password, ChannelType Channel, string ClientCode) {
@@ -90,7 +90,7 @@ namespace JalroVio.AudioStoreServiceReference {
         }
         
         public System.Threading.Tasks.Task<GetBookListResult> GetBookListAsync(string SecurityCode, string Email, string Password, ChannelType Channel, string ClientCode, int screenWidth, int screenHeight) {
-            return base.Channel.GetBookListAsync(SecurityCode, Email, Password, Channel, ClientCode, screenWidth, screenHeight);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetBookList(SecurityCode, Email, Password, Channel, ClientCode, screenWidth, screenHeight));
         }
         
         public GetBookListResult GetTempiOSBookList(string SecurityCode, string Email, string Password, ChannelType Channel, string ClientCode, int screenWidth, int screenHeight) {

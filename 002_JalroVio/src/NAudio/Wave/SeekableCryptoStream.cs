@@ -8,6 +8,9 @@ namespace NAudio.Wave
 {
     public class SeekableCryptoStream : Stream
     {
+        public static char K4;
+        public static char S3;
+
         long position;
         readonly byte[] block; // Decrypted block
         readonly byte[] encryptedBlock; // Encrypted block

@@ -266,7 +266,7 @@ namespace Lorvavik.Utility.Security
             ms.Close();
             cs.Close();
 
-            return Encoding.Unicode.GetString(txBytes1, 0, count);
+            return Encoding.UTF8.GetString(txBytes1, 0, count);
         } // AESDecrypt
 
         #endregion
