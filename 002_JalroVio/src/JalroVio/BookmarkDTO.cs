@@ -98,8 +98,7 @@ namespace JalroVio {
             // Total hours keep values past 24, and parts are not padded. For example, 3725000 ms
             // gives "1:2:5".
             this.TimeAsString = string.Format("{0}:{1}:{2}", (int)ts.TotalHours, ts.Minutes, ts.Seconds);
-            // Receives the millisecond count unchanged.
-            this.TimeAsSecond = entity.TimeMillisecond;
+            this.TimeAsSecond = entity.TimeMillisecond / 1000;
         }
         
         /// <summary>

@@ -35,10 +35,10 @@ namespace JalroVio
                     if (this.currentBook != null && state.Ⴓ != null)
                         this.currentBook.LastChapterRef = state.Ⴓ.Id;
                     this.currentBook = entities.Book.Where(s => s.Id == currentIndex).FirstOrDefault();
-                    if (this.currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + this.currentBook.BookKey + "_ana.jpg"))
+                    if (this.currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + this.currentBook.BookKey + "_kapak.jpg"))
                     {
                         PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath()
-                                 + this.currentBook.BookKey + "_ana.jpg";
+                                 + this.currentBook.BookKey + "_kapak.jpg";
                     }
                     else
                     {
@@ -106,10 +106,10 @@ namespace JalroVio
             {
                 PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath() + state.Ⴓ.BookRef.ToString() + "_" + state.Ⴓ.ChapterKey + "_ichindekiler.xml";
             }
-            else if (currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + currentBook.BookKey + "_ana.jpg"))
+            else if (currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + currentBook.BookKey + "_kapak.jpg"))
             {
                 PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath()
-                         + currentBook.BookKey + "_ana.jpg";
+                         + currentBook.BookKey + "_kapak.jpg";
             }
             else
             {

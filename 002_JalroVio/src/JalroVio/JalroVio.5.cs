@@ -300,8 +300,13 @@ namespace JalroVio
 
         private string GetAudioFilePath()
         {
-            return string.Concat(AudioStoreUtils.GetAudioPath(), currentBook.BookKey, UpdateUtils.Ⴐ(4, 1143001558, 2),
-                state.Ⴓ.Id.ToString(), SesEntities.Ⴄ(13L, 1, 1048861147));
+            return GetAudioFilePath(currentBook.BookKey, state.Ⴓ.Id);
+        }
+
+        private static string GetAudioFilePath(string bookKey, int chapterId)
+        {
+            return string.Concat(AudioStoreUtils.GetAudioPath(), bookKey, UpdateUtils.Ⴐ(4, 1143001558, 2),
+                chapterId.ToString(), SesEntities.Ⴄ(13L, 1, 1048861147));
         }
 
         private string GetFilePassword()

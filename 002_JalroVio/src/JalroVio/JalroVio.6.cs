@@ -65,12 +65,11 @@ namespace JalroVio
                 return;
             }
 
-            var folder = AudioStoreUtils.GetAudioPath() + currentBook.BookKey;
             // Each chapter row maps to one file named by its Id. Missing files are skipped, and a
             // locked file shows a message while the loop goes on.
             foreach (var i in entities.Chapter.Where(k => k.BookKey == currentBook.BookKey))
             {
-                var filename = folder + "\\" + i.Id.ToString() + ".mp3";
+                var filename = GetAudioFilePath(currentBook.BookKey, i.Id);
 
                 if (File.Exists(filename))
                 {

@@ -761,7 +761,7 @@ namespace JalroVio
             this.TrackBar_Position.TabIndex = 0;
             this.TrackBar_Position.TickStyle = System.Windows.Forms.TickStyle.None;
             this.TrackBar_Position.TrackBarSize = ComponentFactory.Krypton.Toolkit.PaletteTrackBarSize.Large;
-            this.TrackBar_Position.ValueChanged += new System.EventHandler(this.TrackBar_Position_ValueChanged);
+            this.TrackBar_Position.Scroll += new System.EventHandler(this.TrackBar_Position_ValueChanged);
             this.TrackBar_Position.KeyDown += new System.Windows.Forms.KeyEventHandler(this.JalroVio_KeyDown);
             // 
             // Panel_Music
@@ -1127,6 +1127,7 @@ namespace JalroVio
             this.PictureBox_Logo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.PictureBox_Logo.TabIndex = 33;
             this.PictureBox_Logo.TabStop = false;
+            this.PictureBox_Logo.Click += new System.EventHandler(this.LastViewedBooks_Click);
             // 
             // PictureBox_BookCover
             // 
