@@ -7,19 +7,30 @@ using System.Windows.Forms;
 namespace Tests {
     /// <summary>Closes the message boxes that open while an action runs and returns their texts.</summary>
     static class Modal {
+        static List<string> texts;
+        static DialogResult answer;
+
+        /// <summary>Runs the action, answering its message boxes; any box outside one is closed.</summary>
         public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK) {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
+            Watch();
+            texts = new List<string>();
+            Modal.answer = answer;
+            try { action(); return texts; } finally { texts = null; }
+        }
+
+        static Timer timer;
+
+        static void Watch() {
+            if (timer != null) return;
+            timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList()) {
-                    texts.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string);
-                    box.DialogResult = answer;
+                    texts?.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string);
+                    box.DialogResult = texts != null ? answer : DialogResult.Cancel;
                     box.Close();
                 }
             };
             timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-            return texts;
         }
     }
 }

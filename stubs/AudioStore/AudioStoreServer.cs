@@ -1,7 +1,7 @@
 // Stand-in for the audiobook store's SOAP web service and file host, which cannot be had here.
 // It answers Login and GetBookList in the ASMX SOAP shape and serves the files of its data folder
 // (store.xml names the member and the books). It records no purchase: only free books are listed,
-// unless a test's own call to AddPurchase adds one. Its ValidationHash values pass no file check.
+// unless a test adds one to Purchases. Its ValidationHash values pass no file check.
 using System;
 using System.IO;
 using System.Linq;
@@ -20,7 +20,6 @@ namespace AudioStore
         readonly string dataFolder;
         readonly HttpListener listener = new HttpListener();
         readonly XElement store;
-        readonly System.Collections.Generic.HashSet<string> purchases = new System.Collections.Generic.HashSet<string>();
 
         public string BaseAddress { get; }
 
@@ -34,8 +33,8 @@ namespace AudioStore
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
-        /// <summary>Records a purchase of the book for the member: only a test calls this.</summary>
-        public void AddPurchase(string bookId) => purchases.Add(bookId);
+        /// <summary>The ids of the books bought: none, unless a test adds one.</summary>
+        public System.Collections.Generic.HashSet<string> Purchases { get; } = new System.Collections.Generic.HashSet<string>();
 
         public void Dispose() => listener.Close();
 
@@ -94,7 +93,7 @@ namespace AudioStore
         {
             if (Member(call) == null)
                 return new object[] { T("ResponseCode", "ForwardToLogin") };
-            var books = store.Elements("book").Where(b => (bool)b.Attribute("free") || purchases.Contains((string)b.Attribute("id")));
+            var books = store.Elements("book").Where(b => (bool)b.Attribute("free") || Purchases.Contains((string)b.Attribute("id")));
             return new object[] { T("ResponseCode", "Ok"), T("Books", books.Select(Book)) };
         }
 

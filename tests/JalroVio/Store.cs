@@ -23,14 +23,19 @@ namespace Tests.JalroVio {
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", AppData);
                 server = new AudioStoreServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storedata"), 8091);
             }
+            server.Purchases.Clear();
             var database = AudioStoreUtils.GetDataPath() + "data.sqlite";
             if (File.Exists(database)) File.Delete(database);
             foreach (var folder in new[] { AudioStoreUtils.GetPicturePath(), AudioStoreUtils.GetAudioPath() })
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
         }
 
+        /// <summary>Hides the test's windows (disposing one would run its selection handlers).</summary>
         public void Dispose() {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) {
+                form.Hide();
+                if (form is global::JalroVio.JalroVio) FakeOutput.Set(form, "wavePlayer", null);
+            }
         }
 
         /// <summary>Runs the message loop until the condition holds; false on time-out.</summary>

@@ -38,7 +38,7 @@ namespace Tests.QualeZo {
         public void StartShowsInfoAndVersionAndEndsRunningPrograms() {
             var copy = Path.Combine(appData, "Lanroria Kitap");
             File.Copy("/bin/sleep", copy + "/Lanroria Kitap");
-            var running = Process.Start(new ProcessStartInfo("/bin/sh", $"-c 'cd \"{copy}\" && exec -a \"Lanroria Kitap\" \"./Lanroria Kitap\" 60'") { UseShellExecute = false });
+            var running = Process.Start(new ProcessStartInfo(copy + "/Lanroria Kitap", "60") { UseShellExecute = false });
             Thread.Sleep(300);
 
             cleaner.Show();

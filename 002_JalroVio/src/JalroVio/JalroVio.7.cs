@@ -97,7 +97,7 @@ namespace JalroVio
             this.DataGridViewImageColumn_1 = new System.Windows.Forms.DataGridViewImageColumn();
             this.DataGridViewImageColumn_2 = new System.Windows.Forms.DataGridViewImageColumn();
             this.PictureBox_Logo = new System.Windows.Forms.PictureBox();
-            this.PictureBox_BookCover = new System.Windows.Forms.PictureBox();
+            this.PictureBox_BookCover = new FilePictureBox();
             this.PictureBox_Minimize = new System.Windows.Forms.PictureBox();
             this.PictureBox_Close = new System.Windows.Forms.PictureBox();
             this.TabControl1 = new System.Windows.Forms.TabControl();
@@ -1473,7 +1473,7 @@ namespace JalroVio
         private System.Windows.Forms.DataGridViewImageColumn DataGridViewImageColumn_1;
         private System.Windows.Forms.DataGridViewImageColumn DataGridViewImageColumn_2;
         private System.Windows.Forms.PictureBox PictureBox_Logo;
-        private System.Windows.Forms.PictureBox PictureBox_BookCover;
+        private FilePictureBox PictureBox_BookCover;
         private System.Windows.Forms.TabControl TabControl1;
         private System.Windows.Forms.TabPage TabPage1;
         private System.Windows.Forms.TabPage TabPage2;

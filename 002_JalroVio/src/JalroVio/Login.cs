@@ -111,7 +111,7 @@ namespace JalroVio
                 book.Narrator = dto.Narrator;
                 book.OrderDateAsText = dto.OrderDateAsText;
                 book.IsFree = dto.IsFree;
-                // The second book list holds the free books (see DownloadChapter).
+                // Free books list apart, in the second book grid (see DownloadChapter).
                 book.Hidden = dto.IsFree;
                 book.Description = dto.Description;
                 book.TotalDurationAsSec = dto.TotalDurationAsSec;

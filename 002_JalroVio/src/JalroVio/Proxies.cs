@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
@@ -63,7 +64,18 @@ namespace JalroVio.AudioStoreServiceReference
     {
         public static DataGridViewRow ႥႼ(DataGridViewRowCollection rows, int index, char j1, char j2) => rows[index];
         public static int Ⴍ(IntPtr p, char j1, char j2) => p.ToInt32();
-        public static void Ⴜ(char j1, int j2) => Application.Exit();
+        static bool exiting;
+
+        /// <summary>
+        /// Ends the program. Mono's Application.Exit raises FormClosing again on the closing
+        /// window, which calls this again: only the first call exits.
+        /// </summary>
+        public static void Ⴜ(char j1, int j2)
+        {
+            if (exiting) return;
+            exiting = true;
+            Application.Exit();
+        }
     }
 }
 
@@ -72,7 +84,18 @@ namespace Seslenen.Controls
     public class ProgressBarEx : ProgressBar
     {
         public static int ႥႣ(KryptonTrackBar tb, int j1, int j2) => tb.Value;
-        public static void ႥႭ(DataGridViewRow row, bool selected, int j1, int j2) => row.Selected = selected;
+        /// <summary>
+        /// Selects the row. Mono keeps earlier rows selected in a grid without multi-select, so
+        /// selecting a row that is still selected changes nothing there: the others are then
+        /// deselected, which raises the selection change.
+        /// </summary>
+        public static void ႥႭ(DataGridViewRow row, bool selected, int j1, int j2)
+        {
+            if (selected && row.Selected)
+                foreach (DataGridViewRow other in row.DataGridView.SelectedRows.Cast<DataGridViewRow>().Where(r => r != row).ToList())
+                    other.Selected = false;
+            row.Selected = selected;
+        }
         public static void ႥႷ(KryptonTrackBar tb, int value, int j1, int j2) => tb.Value = value;
         public static int Ⴐ(ref Message m, int j1, int j2) => m.Msg;
     }
