@@ -15,37 +15,6 @@ namespace Tests.JalroVio {
         readonly Store store = new Store();
         public void Dispose() => store.Dispose();
 
-        /// <summary>
-        /// Runs Program.Main as the entry point of an application domain of its own (it asks for its
-        /// entry assembly), with a timer that closes its message boxes and reports the windows.
-        /// </summary>
-        static string[] RunProgram() {
-            var domain = AppDomain.CreateDomain("JalroVio", null, AppDomain.CurrentDomain.SetupInformation);
-            try {
-                domain.DoCallBack(Watch);
-                domain.ExecuteAssembly(typeof(Login).Assembly.Location);
-                return (string[])domain.GetData("seen");
-            }
-            finally {
-                AppDomain.Unload(domain);
-            }
-        }
-
-        static void Watch() {
-            var seen = new System.Collections.Generic.List<string>();
-            AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
-            var timer = new System.Windows.Forms.Timer { Interval = 300 };
-            timer.Tick += (s, e) => {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string;
-                    seen.Add(text ?? form.GetType().Name);
-                    form.Close();
-                }
-                AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
-            };
-            timer.Start();
-        }
-
         static void SaveSignIn(string password) {
             using (var db = new SesEntities()) {
                 db.Config.Add(new Config { Cfg01 = Crypto.AESEncrypt(Store.Email), Cfg02 = Crypto.AESEncrypt(password), Cfg03 = Crypto.AESEncrypt("MEMBERKEY0001") });
@@ -55,7 +24,7 @@ namespace Tests.JalroVio {
 
         [Fact]
         public void StartWithoutSavedSignInWarnsAndOpensLogin() {
-            Assert.Equal(new[] { "W7,W8,W10", "Login" }, RunProgram());
+            Assert.Equal(new[] { "W7,W8,W10", "Login" }, Store.RunProgram());
         }
 
         [Fact]
@@ -69,7 +38,7 @@ namespace Tests.JalroVio {
             var others = new[] { Process.Start(Path.Combine(copy, name), "30"), Process.Start(Path.Combine(copy, name), "30") };
             try {
                 Thread.Sleep(300);
-                Assert.Equal(new[] { "W7,W8,W10", "Başka bir JalroVio uygulaması çalışmaktadır" }, RunProgram());
+                Assert.Equal(new[] { "W7,W8,W10", "Başka bir JalroVio uygulaması çalışmaktadır" }, Store.RunProgram());
             }
             finally {
                 foreach (var other in others) other.Kill();

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using AudioStore;
 using JalroVio;
+using System.Text.RegularExpressions;
 
 namespace Tests.JalroVio {
     /// <summary>
@@ -38,6 +39,43 @@ namespace Tests.JalroVio {
             }
         }
 
+        /// <summary>
+        /// Runs Program.Main (or the action) in an application domain of its own, as the entry point
+        /// (Main asks for its entry assembly) and with the given .config, with a timer that closes
+        /// its message boxes and windows and reports them.
+        /// </summary>
+        public static string[] RunProgram(string configFile = null, CrossAppDomainDelegate action = null) {
+            var setup = AppDomain.CurrentDomain.SetupInformation;
+            if (configFile != null) setup.ConfigurationFile = configFile;
+            var domain = AppDomain.CreateDomain("JalroVio", null, setup);
+            try {
+                domain.SetData("boxesOnly", action != null);
+                domain.DoCallBack(Watch);
+                if (action != null) domain.DoCallBack(action);
+                else domain.ExecuteAssembly(typeof(Login).Assembly.Location);
+                return (string[])domain.GetData("seen");
+            }
+            finally {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void Watch() {
+            var seen = new System.Collections.Generic.List<string>();
+            AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += (s, e) => {
+                var boxesOnly = (bool)AppDomain.CurrentDomain.GetData("boxesOnly");
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (!boxesOnly || f.GetType().Name.Contains("MessageBox"))).ToList()) {
+                    var text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) as string;
+                    seen.Add(text ?? form.GetType().Name);
+                    form.Close();
+                }
+                AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
+            };
+            timer.Start();
+        }
+
         /// <summary>Runs the message loop until the condition holds; false on time-out.</summary>
         public static bool Until(Func<bool> done, int milliseconds = 15000) {
             var end = DateTime.UtcNow.AddMilliseconds(milliseconds);
@@ -47,6 +85,20 @@ namespace Tests.JalroVio {
                 Thread.Sleep(20);
             }
             return true;
+        }
+
+        /// <summary>A copy of the tests' .config whose update address is the given one.</summary>
+        public static string ConfigWithUpdateAt(string url) {
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".config");
+            File.WriteAllText(file, Regex.Replace(File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "(key=\"UpdateInfoUrl\" value=\")[^\"]*", "${1}" + url));
+            return file;
+        }
+
+        /// <summary>Serves an update.xml from the store stand-in and returns its address.</summary>
+        public static string ServeUpdate(string xml) {
+            var name = "update-" + Guid.NewGuid().ToString("N") + ".xml";
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storedata", "files", name), xml);
+            return "http://127.0.0.1:8091/files/" + name;
         }
 
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using JalroVio;
+using Xunit;
+
+namespace Tests.JalroVio {
+    public class UpdateTests : IDisposable {
+        readonly Store store = new Store();
+        public void Dispose() => store.Dispose();
+
+        static string Document(string minimum, string current, string source = "http://127.0.0.1:8091/files/Setup.msi") =>
+            $"<Update><MinimumVersion>{minimum}</MinimumVersion><CurrentVersion>{current}</CurrentVersion><DownloadSourceUri>{source}</DownloadSourceUri></Update>";
+
+        [Fact]
+        public void StatusFollowsTheVersionsAgainstTheRunningOne() {
+            // The running file version is 1.0.0.0.
+            Assert.Equal(UpdateStatus.None, Status("http://127.0.0.1:8091/files/none.xml"));
+            Assert.Equal(UpdateStatus.None, Status(Store.ServeUpdate("<Update />")));
+            Assert.Equal(UpdateStatus.Mandatory, Status(Store.ServeUpdate(Document("2.0.0.0", "2.0.0.0"))));
+            Assert.Equal(UpdateStatus.Available, Status(Store.ServeUpdate(Document("1.0.0.0", "1.1.0.0"))));
+            Assert.Equal(UpdateStatus.None, Status(Store.ServeUpdate(Document("1.0.0.0", "1.0.0.0"))));
+        }
+
+        static UpdateStatus Status(string url) {
+            var setup = AppDomain.CurrentDomain.SetupInformation;
+            setup.ConfigurationFile = Store.ConfigWithUpdateAt(url);
+            var domain = AppDomain.CreateDomain("update", null, setup);
+            try {
+                domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("status", UpdateUtils.GetUpdateStatus()));
+                return (UpdateStatus)domain.GetData("status");
+            }
+            finally {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void CancellingAMandatoryUpdateOrDecliningAnAvailableOneExits() {
+            Assert.Equal(new[] { "W7,W8,W10", "Zorunlu güncelleme bulundu" }, Store.RunProgram(Store.ConfigWithUpdateAt(Store.ServeUpdate(Document("2.0.0.0", "2.0.0.0")))));
+            Assert.Equal(new[] { "W7,W8,W10", "Yeni güncelleme bulundu\nYükleme yapılsın mı?" }, Store.RunProgram(Store.ConfigWithUpdateAt(Store.ServeUpdate(Document("1.0.0.0", "1.1.0.0")))));
+        }
+
+        [Fact]
+        public void UpdateWindowDownloadsTheSetupWithProgress() {
+            var served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storedata", "files", "Setup.msi");
+            var seen = Store.RunProgram(Store.ConfigWithUpdateAt(Store.ServeUpdate(Document("1.0.0.0", "1.1.0.0"))), () => {
+                var update = new Update();
+                update.Show();
+                var bar = (ProgressBar)update.Controls["pbDownload"];
+                Store.Until(() => bar.Value == 100 || !update.Visible);
+                Store.Until(() => !update.Visible);
+            });
+            var setup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "JalroVio", "Setup.msi");
+            Assert.Equal(File.ReadAllBytes(served), File.ReadAllBytes(setup));
+            // Starting Setup.msi needs Windows Installer: here it fails and says so.
+            Assert.Single(seen);
+        }
+    }
+}
