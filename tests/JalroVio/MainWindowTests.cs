@@ -300,3 +300,52 @@ namespace Tests.JalroVio {
         }
     }
 }
+
+namespace Tests.JalroVio {
+    /// <summary>
+    /// Closing and signing out end the program, so each runs in an application domain of its own.
+    /// </summary>
+    public class WindowEndTests : IDisposable {
+        readonly Store store = new Store();
+        public void Dispose() => store.Dispose();
+
+        static global::JalroVio.JalroVio Window() {
+            using (var db = new SesEntities()) {
+                db.Config.Add(new Config { Cfg01 = "a", Cfg02 = "b" });
+                db.Book.Add(new Book { Id = 3, BookKey = "BOOKKEY-000003", Name = "Kitap", DetailImageURL = "http://127.0.0.1:8091/files/3.jpg" });
+                db.Chapter.Add(new Chapter { Id = 31, BookRef = 3, Name = "Bölüm 1", DurationAsSec = 60 });
+                db.SaveChanges();
+            }
+            var main = new global::JalroVio.JalroVio();
+            main.Show();
+            return main;
+        }
+
+        [Fact]
+        public void CloseSavesThePositionStopsAndEnds() {
+            var seen = Store.RunProgram(null, () => {
+                var main = Window();
+                var entities = (SesEntities)Get(main, "entities");
+                Set(main, "currentBook", entities.Book.Single());
+                Set(State(main), "Ⴓ", entities.Chapter.Single());
+                Set(main, "wavePlayer", new FakeOutput());
+                ((ComponentFactory.Krypton.Toolkit.KryptonTrackBar)Get(main, "TrackBar_Position")).Value = 42;
+                Call(main, "PictureBox_Close_Click", null, EventArgs.Empty);
+                using (var db = new SesEntities())
+                    AppDomain.CurrentDomain.SetData("seen", new[] { db.Chapter.Single().LastPosition + "", Get(main, "wavePlayer") + "", main.IsDisposed + "" });
+            });
+            Assert.Equal(new[] { "42", "", "True" }, seen);
+        }
+
+        [Fact]
+        public void SignOutRemovesTheSavedSignInAndEnds() {
+            var seen = Store.RunProgram(null, () => {
+                var main = Window();
+                var texts = Modal.Answer(() => Call(main, "LastViewedBooks_Click", null, EventArgs.Empty), System.Windows.Forms.DialogResult.Yes);
+                using (var db = new SesEntities())
+                    AppDomain.CurrentDomain.SetData("seen", new[] { texts.Count + "", db.Config.Count() + "", main.IsDisposed + "" });
+            });
+            Assert.Equal(new[] { "1", "0", "True" }, seen);
+        }
+    }
+}

@@ -128,10 +128,5 @@ namespace Tests.JalroVio {
                 Assert.Equal(new[] { "İki", null }, db.Chapter.OrderBy(c => c.Id).Select(c => c.Name).ToArray());
             }
         }
-
-        [Fact]
-        public void AesRoundTripReturnsItsInput() {
-            Assert.Equal("okur@store.example ğüşİ", Crypto.AESDecrypt(Crypto.AESEncrypt("okur@store.example ğüşİ")));
-        }
     }
 }

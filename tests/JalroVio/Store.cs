@@ -40,24 +40,24 @@ namespace Tests.JalroVio {
         }
 
         /// <summary>
-        /// Runs Program.Main (or the action) in an application domain of its own, as the entry point
-        /// (Main asks for its entry assembly) and with the given .config, with a timer that closes
-        /// its message boxes and windows and reports them.
+        /// Runs Program.Main in an application domain of its own, as the entry point (Main asks for
+        /// its entry assembly) and with the given .config, with a timer that closes its message
+        /// boxes and windows and reports them. An action runs there instead and reports through
+        /// the domain's "seen" data.
         /// </summary>
         public static string[] RunProgram(string configFile = null, CrossAppDomainDelegate action = null) {
             var setup = AppDomain.CurrentDomain.SetupInformation;
             if (configFile != null) setup.ConfigurationFile = configFile;
+            // The domains stay loaded: Mono crashes when windows open after a domain that ended
+            // its windows with Application.Exit was unloaded.
             var domain = AppDomain.CreateDomain("JalroVio", null, setup);
-            try {
-                domain.SetData("boxesOnly", action != null);
+            if (action != null)
+                domain.DoCallBack(action);
+            else {
                 domain.DoCallBack(Watch);
-                if (action != null) domain.DoCallBack(action);
-                else domain.ExecuteAssembly(typeof(Login).Assembly.Location);
-                return (string[])domain.GetData("seen");
+                domain.ExecuteAssembly(typeof(Login).Assembly.Location);
             }
-            finally {
-                AppDomain.Unload(domain);
-            }
+            return (string[])domain.GetData("seen");
         }
 
         static void Watch() {
@@ -65,8 +65,7 @@ namespace Tests.JalroVio {
             AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += (s, e) => {
-                var boxesOnly = (bool)AppDomain.CurrentDomain.GetData("boxesOnly");
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (!boxesOnly || f.GetType().Name.Contains("MessageBox"))).ToList()) {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) {
                     var text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) as string;
                     seen.Add(text ?? form.GetType().Name);
                     form.Close();

@@ -47,15 +47,20 @@ namespace Tests.JalroVio {
             var served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storedata", "files", "Setup.msi");
             var seen = Store.RunProgram(Store.ConfigWithUpdateAt(Store.ServeUpdate(Document("1.0.0.0", "1.1.0.0"))), () => {
                 var update = new Update();
-                update.Show();
                 var bar = (ProgressBar)update.Controls["pbDownload"];
-                Store.Until(() => bar.Value == 100 || !update.Visible);
-                Store.Until(() => !update.Visible);
+                var progress = 0;
+                var texts = Modal.Answer(() => {
+                    update.Show();
+                    Store.Until(() => { progress = Math.Max(progress, bar.Value); return !update.Visible; });
+                });
+                texts.Add("progress " + progress);
+                AppDomain.CurrentDomain.SetData("seen", texts.ToArray());
             });
             var setup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "JalroVio", "Setup.msi");
             Assert.Equal(File.ReadAllBytes(served), File.ReadAllBytes(setup));
             // Starting Setup.msi needs Windows Installer: here it fails and says so.
-            Assert.Single(seen);
+            Assert.Equal(2, seen.Length);
+            Assert.Equal("progress 100", seen[1]);
         }
     }
 }
