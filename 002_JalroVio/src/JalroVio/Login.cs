@@ -22,13 +22,15 @@ namespace JalroVio
 
         public Login()
         {
-            txtEmail = new TextBox { Location = new System.Drawing.Point(20, 20), Size = new System.Drawing.Size(260, 23), Name = "txtEmail" };
-            txtPassword = new TextBox { Location = new System.Drawing.Point(20, 55), Size = new System.Drawing.Size(260, 23), Name = "txtPassword", PasswordChar = '*' };
-            btnLogin = new Button { Location = new System.Drawing.Point(180, 90), Size = new System.Drawing.Size(100, 28), Name = "btnLogin", Text = "Giriş" };
+            txtEmail = new TextBox { Location = new System.Drawing.Point(90, 20), Size = new System.Drawing.Size(220, 23), Name = "txtEmail" };
+            txtPassword = new TextBox { Location = new System.Drawing.Point(90, 55), Size = new System.Drawing.Size(220, 23), Name = "txtPassword", PasswordChar = '*' };
+            btnLogin = new Button { Location = new System.Drawing.Point(210, 90), Size = new System.Drawing.Size(100, 28), Name = "btnLogin", Text = "Giriş" };
             btnLogin.Click += Login_Click;
-            Controls.AddRange(new Control[] { txtEmail, txtPassword, btnLogin });
+            Controls.AddRange(new Control[] {
+                new Label { Location = new System.Drawing.Point(20, 23), AutoSize = true, Text = "E-posta" }, txtEmail,
+                new Label { Location = new System.Drawing.Point(20, 58), AutoSize = true, Text = "Şifre" }, txtPassword, btnLogin });
             AcceptButton = btnLogin;
-            ClientSize = new System.Drawing.Size(300, 135);
+            ClientSize = new System.Drawing.Size(330, 135);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "JalroVio";
