@@ -310,7 +310,7 @@ namespace Tests.JalroVio {
         public void Dispose() => store.Dispose();
 
         static global::JalroVio.JalroVio Window() {
-            using (var db = new SesEntities()) {
+            using (var db = new SesEntities()) if (!db.Book.Any()) {
                 db.Config.Add(new Config { Cfg01 = "a", Cfg02 = "b" });
                 db.Book.Add(new Book { Id = 3, BookKey = "BOOKKEY-000003", Name = "Kitap", DetailImageURL = "http://127.0.0.1:8091/files/3.jpg" });
                 db.Chapter.Add(new Chapter { Id = 31, BookRef = 3, Name = "Bölüm 1", DurationAsSec = 60 });

@@ -49,15 +49,22 @@ namespace Tests.JalroVio {
             var setup = AppDomain.CurrentDomain.SetupInformation;
             if (configFile != null) setup.ConfigurationFile = configFile;
             // The domains stay loaded: Mono crashes when windows open after a domain that ended
-            // its windows with Application.Exit was unloaded.
-            var domain = AppDomain.CreateDomain("JalroVio", null, setup);
-            if (action != null)
-                domain.DoCallBack(action);
-            else {
-                domain.DoCallBack(Watch);
-                domain.ExecuteAssembly(typeof(Login).Assembly.Location);
+            // its windows with Application.Exit was unloaded. Now and then a new domain cannot
+            // open the X display at once: that domain is given up and the run made again.
+            for (int attempt = 1; ; attempt++) {
+                var domain = AppDomain.CreateDomain("JalroVio", null, setup);
+                try {
+                    if (action != null)
+                        domain.DoCallBack(action);
+                    else {
+                        domain.DoCallBack(Watch);
+                        domain.ExecuteAssembly(typeof(Login).Assembly.Location);
+                    }
+                    return (string[])domain.GetData("seen");
+                }
+                catch (Exception e) when (attempt < 3 && e.ToString().Contains("Could not open display")) {
+                }
             }
-            return (string[])domain.GetData("seen");
         }
 
         static void Watch() {
