@@ -18,6 +18,10 @@ namespace Tests {
             try { action(); return texts; } finally { texts = null; }
         }
 
+        /// <summary>The text of a Mono message box; null for another window.</summary>
+        public static string TextOf(Form form) =>
+            form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string;
+
         static Timer timer;
 
         static void Watch() {
@@ -25,7 +29,7 @@ namespace Tests {
             timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) => {
                 foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList()) {
-                    texts?.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string);
+                    texts?.Add(TextOf(box));
                     box.DialogResult = texts != null ? answer : DialogResult.Cancel;
                     box.Close();
                 }

@@ -73,8 +73,7 @@ namespace Tests.JalroVio {
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
             timer.Tick += (s, e) => {
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) {
-                    var text = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) as string;
-                    seen.Add(text ?? form.GetType().Name);
+                    seen.Add(Modal.TextOf(form) ?? form.GetType().Name);
                     form.Close();
                 }
                 AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
@@ -109,8 +108,7 @@ namespace Tests.JalroVio {
 
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
 
-        public static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
+        public static T Field<T>(object owner, string name) => (T)FakeOutput.Get(owner, name);
 
         /// <summary>Signs in through the Login window and waits for the main window.</summary>
         public static global::JalroVio.JalroVio SignIn() {

@@ -23,18 +23,9 @@ namespace Tests.JalroVio {
             Assert.Equal(UpdateStatus.None, Status(Store.ServeUpdate(Document("1.0.0.0", "1.0.0.0"))));
         }
 
-        static UpdateStatus Status(string url) {
-            var setup = AppDomain.CurrentDomain.SetupInformation;
-            setup.ConfigurationFile = Store.ConfigWithUpdateAt(url);
-            var domain = AppDomain.CreateDomain("update", null, setup);
-            try {
-                domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("status", UpdateUtils.GetUpdateStatus()));
-                return (UpdateStatus)domain.GetData("status");
-            }
-            finally {
-                AppDomain.Unload(domain);
-            }
-        }
+        static UpdateStatus Status(string url) =>
+            (UpdateStatus)Enum.Parse(typeof(UpdateStatus), Store.RunProgram(Store.ConfigWithUpdateAt(url),
+                () => AppDomain.CurrentDomain.SetData("seen", new[] { UpdateUtils.GetUpdateStatus().ToString() })).Single());
 
         [Fact]
         public void CancellingAMandatoryUpdateOrDecliningAnAvailableOneExits() {
