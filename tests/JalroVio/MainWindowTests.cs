@@ -214,24 +214,34 @@ namespace Tests.JalroVio {
 
         [Fact]
         public void BookmarksAreAddedListedDeletedAndJumpedTo() {
+            // Book 1, bought here, has a bookmark whose chapter this window never loaded.
+            using (var db = new SesEntities()) {
+                db.Book.Single(b => b.Id == 1).Hidden = false;
+                db.Bookmarks.Add(new Bookmarks { BookRef = 1, ChapterRef = 12, TimeMillisecond = 5000 });
+                db.SaveChanges();
+            }
             Download(3);
             SelectBook(3);
             Into(main, 600);
             ((WaveStream)Get(State, "Ⴜ")).CurrentTime = TimeSpan.FromSeconds(75);
             Click(main, "PictureBox_AddBookmark_Click");
             var grid = Control<DataGridView>("DataGridView_Bookmark");
-            var listed = Assert.Single((List<BookmarkDTO>)grid.DataSource);
-            Assert.Equal(("Bölüm 1", "0:1:15", 75), (listed.ChapterName, listed.TimeAsString, listed.TimeAsSecond));
+            var listed = (List<BookmarkDTO>)grid.DataSource;
+            Assert.Equal(new[] { ("Bölüm 2", "0:0:5", 5), ("Bölüm 1", "0:1:15", 75) }, listed.Select(b => (b.ChapterName, b.TimeAsString, b.TimeAsSecond)));
 
             // A double-click jumps to the bookmark's chapter (playing it is refused here).
             Modal.Answer(() => Click(main, "PictureBox_Next_Click"));
             Assert.Equal(32, Current.Id);
-            Modal.Answer(() => Call(main, "DataGridView_Bookmark_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0)));
+            Modal.Answer(() => Call(main, "DataGridView_Bookmark_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 1)));
             Assert.Equal(31, Current.Id);
 
-            // A click on the icon column deletes it; other columns do not.
-            Call(main, "DataGridView_Bookmark_CellClick", null, new DataGridViewCellEventArgs(2, 0));
-            Assert.Single((List<BookmarkDTO>)grid.DataSource);
+            // A click on the icon column deletes it, the last row too; other columns do not.
+            Click(main, "PictureBox_Bookmarks_Click");
+            Call(main, "DataGridView_Bookmark_CellClick", null, new DataGridViewCellEventArgs(2, 1));
+            Assert.Equal(2, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows[1].Cells[3];
+            Call(main, "DataGridView_Bookmark_CellClick", null, new DataGridViewCellEventArgs(3, 1));
+            Assert.Equal("Bölüm 2", ((BookmarkDTO)grid.Rows.Cast<DataGridViewRow>().Single().DataBoundItem).ChapterName);
             Call(main, "DataGridView_Bookmark_CellClick", null, new DataGridViewCellEventArgs(3, 0));
             Assert.Empty((List<BookmarkDTO>)grid.DataSource);
             using (var db = new SesEntities()) Assert.Empty(db.Bookmarks);

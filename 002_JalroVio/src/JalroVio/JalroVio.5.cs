@@ -86,7 +86,8 @@ namespace JalroVio
                 entities.Bookmarks.Remove(bookmarkdb);
                 entities.SaveChanges();
                 bookmarks.Remove(bookmark);
-                // Clearing the DataSource first makes the grid rebind to the same list object.
+                // A new list object gets a new binding position: the grid's old one can point past the shortened list.
+                bookmarks = bookmarks.ToList();
                 DataGridView_Bookmark.DataSource = null;
                 DataGridView_Bookmark.DataSource = bookmarks;
                 DataGridView_Bookmark.Refresh();

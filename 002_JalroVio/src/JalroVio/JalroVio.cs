@@ -2,6 +2,7 @@ using ComponentFactory.Krypton.Toolkit;
 using NAudio.Wave;
 using Seslenen.Controls;
 using JalroVio.AudioStoreServiceReference;
+using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -405,8 +406,8 @@ namespace JalroVio
 			this.entities.Bookmarks.Add(bookmark);
 			// Saved before the query below so the new bookmark is included in the rebuilt list.
 			this.entities.SaveChanges();
-			// Lists only bookmarks whose book has the same Hidden flag as showHidden.
-			bookmarks = BookmarkDTO.fromEntityList(this.entities.Bookmarks.Where(b => b.Book.Hidden == showHidden).ToList());
+			// Lists only bookmarks whose book has the same Hidden flag as showHidden, with their chapters.
+			bookmarks = BookmarkDTO.fromEntityList(this.entities.Bookmarks.Include(b => b.Chapter).Where(b => b.Book.Hidden == showHidden).ToList());
 			DataGridView_Bookmark.DataSource = bookmarks;
 			DataGridView_Bookmark.Refresh();
 		}
