@@ -89,8 +89,15 @@ namespace QualeZo {
 
             //Kill the Lanroria Kitap running processes so that they cannot update the settings.
             foreach (System.Diagnostics.Process process in System.Diagnostics.Process.GetProcessesByName("Lanroria Kitap")) {
-                // Kill does not wait for the process to exit, and a failure here is not caught.
-                process.Kill();
+                // Kill does not wait for the process to exit. One that has already ended, or that
+                // this account may not end, is left as it is.
+                try {
+                    process.Kill();
+                }
+                catch (InvalidOperationException) {
+                }
+                catch (System.ComponentModel.Win32Exception) {
+                }
             }
         }
 

@@ -65,7 +65,13 @@ namespace Tests.JalroVio {
 
         [Fact]
         public void DownloadFetchesEveryChapterAndThenTheBookPlaysFromItsLastChapter() {
-            Download(1);
+            // The download keeps to its own chapter list when the player's list changes meanwhile.
+            SelectBook(1);
+            Assert.Empty(Modal.Answer(() => {
+                Click(main, "PictureBox_TimerStart_Click");
+                Set(State, "Ⴍ", new List<Chapter>());
+                Assert.True(Store.Until(() => Get(main, "selectedBook") == null));
+            }));
             Assert.All(new[] { 11, 12, 13 }, c => Assert.Equal(4096 + 512 * (c - 10), new FileInfo(AudioFile("BOOKKEY-000001", c)).Length));
             using (var db = new SesEntities()) Assert.True(db.Book.Single(b => b.Id == 1).IsDownloaded);
             Assert.True(Control<Panel>("Panel_Music").Visible);
@@ -101,6 +107,13 @@ namespace Tests.JalroVio {
             foreach (var chapter in Chapters) chapter.DownloadURL = "http://127.0.0.1:1/none";
             Assert.Single(Modal.Answer(() => Download(1)));
             Assert.True(Control<PictureBox>("PictureBox_TimerStart").Visible);
+
+            // A server that sends no length leaves the progress unknown, and the download completes.
+            Chapters[1].DownloadURL = Store.AnswerOnce("HTTP/1.0 200 OK\r\n\r\n" + new string('a', 3000));
+            Assert.Empty(Modal.Answer(() => Download(1)));
+            Assert.Equal(3000, new FileInfo(AudioFile("BOOKKEY-000001", 12)).Length);
+            SelectBook(2);
+            SelectBook(1);
 
             // A cancelled download stops without a message.
             var silent = new TcpListener(IPAddress.Loopback, 0);
@@ -265,15 +278,18 @@ namespace Tests.JalroVio {
             Assert.Null(Get(main, "wavePlayer"));
             Assert.Null(Get(State, "ႠႤ"));
             Assert.True(timers.Rows[0].Selected);
+            // The closed output's own stop, reported afterwards, does not move on to the next chapter.
+            Assert.Empty(Modal.Answer(() => Call(main, "OnPlaybackStopped", output, new StoppedEventArgs())));
+            Assert.Equal(11, Current.Id);
 
             // "End of chapter" stops when the chapter ends instead of moving on.
             Row(5);
             output = Into(main, 600);
-            Call(main, "OnPlaybackStopped", null, new StoppedEventArgs());
+            Call(main, "OnPlaybackStopped", output, new StoppedEventArgs());
             Assert.Equal((PlaybackState.Stopped, 11), (output.PlaybackState, Current.Id));
             Row(0);
-            Into(main, 600);
-            Modal.Answer(() => Call(main, "OnPlaybackStopped", null, new StoppedEventArgs()));
+            output = Into(main, 600);
+            Modal.Answer(() => Call(main, "OnPlaybackStopped", output, new StoppedEventArgs()));
             Assert.Equal(12, Current.Id);
         }
 

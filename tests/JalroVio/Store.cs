@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using AudioStore;
@@ -104,6 +107,22 @@ namespace Tests.JalroVio {
             var name = "update-" + Guid.NewGuid().ToString("N") + ".xml";
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storedata", "files", name), xml);
             return "http://127.0.0.1:8091/files/" + name;
+        }
+
+        /// <summary>Answers one request with the given response and closes; returns its address.</summary>
+        public static string AnswerOnce(string response) {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() => {
+                using (var client = listener.AcceptTcpClient()) {
+                    var stream = client.GetStream();
+                    stream.Read(new byte[4096], 0, 4096);
+                    var bytes = Encoding.ASCII.GetBytes(response);
+                    stream.Write(bytes, 0, bytes.Length);
+                }
+                listener.Stop();
+            }) { IsBackground = true }.Start();
+            return $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/file";
         }
 
         public static T Open<T>() where T : Form => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);

@@ -52,6 +52,13 @@ namespace Tests.JalroVio {
             // Starting Setup.msi needs Windows Installer: here it fails and says so.
             Assert.Equal(2, seen.Length);
             Assert.Equal("progress 100", seen[1]);
+
+            // A failed download is not kept as the setup.
+            Store.RunProgram(Store.ConfigWithUpdateAt(Store.ServeUpdate(Document("1.0.0.0", "1.1.0.0", "http://127.0.0.1:8091/files/none.msi"))), () => {
+                var update = new Update();
+                Modal.Answer(() => { update.Show(); Store.Until(() => !update.Visible); });
+            });
+            Assert.False(File.Exists(setup));
         }
     }
 }

@@ -164,13 +164,11 @@ namespace JalroVio
         {
             string picLocation = AudioStoreUtils.GetPicturePath();
             // An existing picture is fetched again only when ImageNeedsUpdate is set; the flag is
-            // saved as cleared before the download starts.
+            // saved as cleared once the new picture is in place.
             if (File.Exists(picLocation + e.BookKey + "_kapak.jpg"))
             {
                 if (!e.ImageNeedsUpdate)
                     return;
-                e.ImageNeedsUpdate = false;
-                entities.SaveChanges();
             }
 
             WebClient wclient = new WebClient();
@@ -214,6 +212,8 @@ namespace JalroVio
                 if (File.Exists(oldFile))
                     File.Delete(oldFile);
                 File.Move(newFile, oldFile);
+                b.ImageNeedsUpdate = false;
+                entities.SaveChanges();
                 // Updates the shown picture only if that book is still selected.
                 if (currentIndex == bookid)
                 {

@@ -121,8 +121,10 @@ namespace JalroVio
 
         private void OnChapterDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs args)
         {
-            // This is a whole percentage: 5 MB received of 20 MB gives 25.
-            ProgressBarEx_Period.Value = (int)(args.BytesReceived * 100L / args.TotalBytesToReceive);
+            // This is a whole percentage: 5 MB received of 20 MB gives 25. A server that sends no
+            // length leaves the total unknown (-1), and the bar as it is.
+            if (args.TotalBytesToReceive > 0)
+                ProgressBarEx_Period.Value = (int)(args.BytesReceived * 100L / args.TotalBytesToReceive);
             Label_PeriodStart.Text = (args.BytesReceived / 1024L / 1024L).ToString() + d.Ⴃ(null, 1, 1, 1146163653);
         }
 
@@ -166,9 +168,9 @@ namespace JalroVio
             {
             }
 
-            if (chapterIndex >= 0 && chapterIndex < state.Ⴍ.Count)
+            if (chapterIndex >= 0 && chapterIndex < state.Ⴐ.Count)
             {
-                state.Ⴗ += state.Ⴍ.ElementAt(chapterIndex).FileSizeAsByte.Value;
+                state.Ⴗ += state.Ⴐ.ElementAt(chapterIndex).FileSizeAsByte.Value;
                 Label_TimerStart.Text = (state.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
                 DownloadChapter((int)args.UserState + 1);
                 return;

@@ -210,6 +210,11 @@ namespace JalroVio
 
         private void OnPlaybackStopped(object sender, StoppedEventArgs e)
         {
+            // An output that StopAudio has closed, by the user or the sleep timer, still reports its
+            // stop afterwards: only the current output's stop is the end of a chapter.
+            if (sender != wavePlayer)
+                return;
+
             // With the flag set, the end of a chapter stops playback instead of moving to the next
             // one.
             if (stateFlag)

@@ -118,6 +118,11 @@ namespace JalroVio
             catch (Exception)
             {
             }
+            finally
+            {
+                if (httpWebResponse != null)
+                    httpWebResponse.Close();
+            }
             // This is null when the request or the load fails, and each Read method then returns
             // null.
             return result;

@@ -51,7 +51,8 @@ namespace JalroVio
 
             WebClient client = new WebClient();
 
-            client.DownloadFileCompleted += (sender, e) => { RenameDownloadedFile(); downloadCompleted(); };
+            // A failed or cancelled download is not renamed to the setup, so no part of it is started.
+            client.DownloadFileCompleted += (sender, e) => { client.Dispose(); if (e.Error == null && !e.Cancelled) RenameDownloadedFile(); downloadCompleted(); };
 
             client.DownloadProgressChanged += (sender, e) => downloadProgressChanged(e);
 

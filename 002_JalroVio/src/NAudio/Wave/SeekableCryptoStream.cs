@@ -81,6 +81,7 @@ namespace NAudio.Wave
             long sampleRange = filestream.Length - 10;
             if (sampleRange <= 0)
             {
+                filestream.Close();
                 throw new Exception("Dosya hatalı");
             }
 
@@ -101,6 +102,7 @@ namespace NAudio.Wave
 
             if (Lorvavik.Utility.Security.Crypto.MD5Encrypt(check) != hashValue)
             {
+                filestream.Close();
                 throw new Exception("Dosya doğrulanamadı");
             }
 
@@ -125,7 +127,7 @@ namespace NAudio.Wave
 
         public override void Flush()
         {
-            throw new InvalidOperationException();
+            // Nothing is written, so there is nothing to flush.
         }
 
         public override long Length

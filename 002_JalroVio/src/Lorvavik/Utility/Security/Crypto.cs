@@ -305,12 +305,14 @@ namespace Lorvavik.Utility.Security
         /// <param name="key"></param>
         public static void EncryptFile(string inputPath, string outputPath, string key)
         {
-            System.IO.FileStream input = new System.IO.FileStream(inputPath, System.IO.FileMode.Open, 
-                System.IO.FileAccess.Read);
-            System.IO.FileStream output = new System.IO.FileStream(outputPath, System.IO.FileMode.Create, 
-                System.IO.FileAccess.Write);
+            using (System.IO.FileStream input = new System.IO.FileStream(inputPath, System.IO.FileMode.Open, 
+                System.IO.FileAccess.Read))
+            {
+                System.IO.FileStream output = new System.IO.FileStream(outputPath, System.IO.FileMode.Create, 
+                    System.IO.FileAccess.Write);
 
-            EncryptFile(input, output, key);
+                EncryptFile(input, output, key);
+            }
         }
 
         /// <summary>
@@ -343,8 +345,8 @@ namespace Lorvavik.Utility.Security
         /// <param name="key"></param>
         public static void DecryptFile(string inputPath, string outputPath, string key)
         {
-            System.IO.FileStream input = new System.IO.FileStream(inputPath, System.IO.FileMode.Open, 
-                System.IO.FileAccess.Read);
+            using (System.IO.FileStream input = new System.IO.FileStream(inputPath, System.IO.FileMode.Open, 
+                System.IO.FileAccess.Read))
             using (System.IO.Stream output = new System.IO.FileStream(outputPath, System.IO.FileMode.Create, 
                 System.IO.FileAccess.Write))
             {
