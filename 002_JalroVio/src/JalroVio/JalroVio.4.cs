@@ -233,7 +233,7 @@ namespace JalroVio
             }
 
             TrackBar_Position.Maximum = (int)state.Ⴜ.TotalTime.TotalSeconds;
-            SesEntities.ႷႣ<KryptonTrackBar>(TrackBar_Position, TrackBar_Position.Maximum / 30, '\u0018', 3);
+            TrackBar_Position.LargeChange = TrackBar_Position.Maximum / 30;
 
             // A saved position at or past the track length is ignored, so playback starts from the
             // beginning.

@@ -77,9 +77,9 @@ namespace JalroVio
 			// Books are split by their Hidden flag into two separate lists.
 			libraryBooks = entities.Book.Where(e => !e.Hidden).ToList() as List<Book>;
 			downloadedBooks = (entities.Book.Where(e => e.Hidden).ToList() as List<Book>);
-			Bookmarks.ႠႭ(Label_NoBook, libraryBooks.Count() == 0, 923, 953);
+			Label_NoBook.Visible = libraryBooks.Count() == 0;
 			startDownloadPictures();
-			ProgressBarEx.ႥႷ(TrackBar_Volume, 100, 910, 1019);
+			TrackBar_Volume.Value = 100;
 			timerOptions = new List<TimerInfoDTO>
 			{
 				new TimerInfoDTO(1, 0, d.Ⴃ(null, 4, 7, 1146163592)),
@@ -89,10 +89,10 @@ namespace JalroVio
 				new TimerInfoDTO(5, 60, d.Ⴃ(null, 0, 6, 1146163638)),
 				new TimerInfoDTO(6, 1000, SesEntities.Ⴄ(6L, 2, 1048860782))
 			};
-			UpdateUtils.ႨႷ(DataGridView_Timer, timerOptions, 803, 895);
-			Splash.ႤႼ(ProgressBarEx_BookInfo_TimingProgress, Splash.ႣႷ(30, 185, 255, 'ű', 299), 719, '˞');
-			Bookmarks.ႠႥ(ProgressBarEx_BookInfo_TimingProgress, Splash.ႣႷ(30, 185, 255, 'Ξ', 964), 'ϔ', 'Ι');
-			Splash.ႤႼ(ProgressBarEx_Period, Splash.ႣႷ(30, 185, 255, 'Ʈ', 500), 994, 'ϳ');
+			DataGridView_Timer.DataSource = timerOptions;
+			ProgressBarEx_BookInfo_TimingProgress.ForeColor = Color.FromArgb(30, 185, 255);
+			ProgressBarEx_BookInfo_TimingProgress.BackColor = Color.FromArgb(30, 185, 255);
+			ProgressBarEx_Period.ForeColor = Color.FromArgb(30, 185, 255);
 			ProgressBarEx_Period.BackColor = Color.FromArgb(30, 185, 255);
 			new ToolTip().SetToolTip(PictureBox_Minimize, d.Ⴃ(null, 1, 3, 1146163928));
 			new ToolTip().SetToolTip(PictureBox_Close, SesEntities.Ⴄ(4L, 7, 1048861254));
@@ -101,7 +101,7 @@ namespace JalroVio
 		private void RefreshBookLists()
 		{
 			// Both lists put recommended books first and, within that, the newest by CreateDate.
-			UpdateUtils.ႨႷ(DataGridView_BookList, libraryBooks.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList(), 931, 1023);
+			DataGridView_BookList.DataSource = libraryBooks.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList();
 			DataGridView_AddBook.DataSource = downloadedBooks.OrderByDescending(e => e.Recommended).ThenByDescending(e => e.CreateDate).ToList();
 		}
 
@@ -118,9 +118,9 @@ namespace JalroVio
 			// base.WndProc runs first so the default result exists before it may be replaced
 			// below.
 			base.WndProc(ref message);
-			if (ProgressBarEx.Ⴐ(ref message, 632, 639) == 132)
+			if (message.Msg == 132)
 			{
-				if (Service_v10SoapClient.Ⴍ(SesEntities.ႤႭ(ref message, 516, 606), 'ɿ', 'Ȟ') == 1)
+				if (message.Result.ToInt32() == 1)
 				{
 					// Only the matched case overrides the result; every other message keeps what
 					// base.WndProc set.
@@ -134,7 +134,7 @@ namespace JalroVio
 			get
 			{
 				CreateParams createParams = base.CreateParams;
-				createParams.ClassStyle = SesEntities.ႤႣ(createParams, 287, 374) | 0x00020000;
+				createParams.ClassStyle = createParams.ClassStyle | 0x00020000;
 				return createParams;
 			}
 		}
@@ -142,27 +142,27 @@ namespace JalroVio
 		private void PictureBox_Close_Click(object sender, EventArgs e)
 		{
 			StopAudio();
-			Config.ႤႰ(this, 669, '˦');
+			this.Close();
 			Application.Exit();
 		}
 
 		private void PictureBox_Minimize_Click(object sender, EventArgs e)
 		{
-			Config.ႣႼ(this, FormWindowState.Minimized, 'ļ', 285);
+			this.WindowState = FormWindowState.Minimized;
 		}
 
 		private void PictureBox_Bookmarks_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(Panel_Bookmark, 826, 804))
+			if (Panel_Bookmark.Visible)
 			{
-				Splash.ႣႥ(Panel_Chapter, 550, 'ɠ');
-				Splash.ႣႥ(Panel_Timer, 563, 'ɵ');
-				Splash.ႣႥ(Panel_Bookmark, 560, 'ɶ');
+				Panel_Chapter.Hide();
+				Panel_Timer.Hide();
+				Panel_Bookmark.Hide();
 				return;
 			}
 			else
 			{
-				Splash.ႣႥ(Panel_Chapter, 360, 'Į');
+				Panel_Chapter.Hide();
 				Panel_Timer.Hide();
 				Panel_Bookmark.Hide();
 				// panel2, panel4 and the chapter list share the spot (22, 82); the others are
@@ -175,11 +175,11 @@ namespace JalroVio
 
 		private void Button_AddBook_Ok_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(Panel_Chapter, 355, 381))
+			if (Panel_Chapter.Visible)
 			{
-				Splash.ႣႥ(Panel_Chapter, 859, '̝');
-				Splash.ႣႥ(Panel_Timer, 132, 'Â');
-				Splash.ႣႥ(Panel_Bookmark, 418, 'Ǥ');
+				Panel_Chapter.Hide();
+				Panel_Timer.Hide();
+				Panel_Bookmark.Hide();
 				return;
 			}
 
@@ -191,9 +191,9 @@ namespace JalroVio
 				chapterId = state.Ⴓ.Id;
 			}
 
-			Splash.ႣႥ(Panel_Timer, 605, 'ț');
-			Splash.ႣႥ(Panel_Bookmark, 58, '|');
-			global::Ⴈ.ႰႰ.ႠႷ(Panel_Chapter, new System.Drawing.Point(22, 82), 750, 739);
+			Panel_Timer.Hide();
+			Panel_Bookmark.Hide();
+			Panel_Chapter.Location = new System.Drawing.Point(22, 82);
 			PlayButtonExMouseEnter(Panel_Chapter);
 			// A chapterId of 0 means no chapter was current, so no row is reselected.
 			if (chapterId > 0)
@@ -209,16 +209,16 @@ namespace JalroVio
 
 		private void PictureBox_Timer_Click(object sender, EventArgs e)
 		{
-			if (SesEntities.ႥႠ(Panel_Timer, 324, 346))
+			if (Panel_Timer.Visible)
 			{
-				Splash.ႣႥ(Panel_Chapter, 16, 'V');
-				Splash.ႣႥ(Panel_Timer, 761, 'ʿ');
-				Splash.ႣႥ(Panel_Bookmark, 334, 'Ĉ');
+				Panel_Chapter.Hide();
+				Panel_Timer.Hide();
+				Panel_Bookmark.Hide();
 				return;
 			}
 			else
 			{
-				Splash.ႣႥ(Panel_Chapter, 715, 'ʍ');
+				Panel_Chapter.Hide();
 				Panel_Timer.Hide();
 				Panel_Bookmark.Hide();
 				Panel_Timer.Location = new System.Drawing.Point(22, 82);
@@ -239,17 +239,17 @@ namespace JalroVio
 
 		private void Button_TimerClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(Panel_Timer, 821, 'ͳ');
+			Panel_Timer.Hide();
 		}
 
 		private void Button_BookmarkClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(Panel_Bookmark, 511, 'ƹ');
+			Panel_Bookmark.Hide();
 		}
 
 		private void Button_ChapterClose_Click(object sender, EventArgs e)
 		{
-			Splash.ႣႥ(Panel_Chapter, 303, 'ũ');
+			Panel_Chapter.Hide();
 		}
 
 		private void PictureBox_TimerStart_Click(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace JalroVio
 			}
 			else
 			{
-				SesEntities.ႥႰ(Config.Ⴍ(1779275844, 3, 10, 8), d.Ⴃ(null, 14, 8, 1146163636), '̩', 854);
+				MessageBox.Show(Config.Ⴍ(1779275844, 3, 10, 8), d.Ⴃ(null, 14, 8, 1146163636));
 			}
 		}
 
@@ -303,9 +303,9 @@ namespace JalroVio
 			state.Ⴈ = autoPlay;
 			// A target index that has a row in the chapter grid goes through the grid; otherwise
 			// the chapter id is stored and ႠႠႤ is called directly.
-			if (num < SesEntities.ႥႨ(Config.ႥႰ(DataGridview_ChapterList, 'Š', 376), 460, 'ǆ'))
+			if (num < DataGridview_ChapterList.Rows.Count)
 			{
-				ProgressBarEx.ႥႭ(Service_v10SoapClient.ႥႼ(Config.ႥႰ(DataGridview_ChapterList, 'Υ', 957), num, 'Ŗ', 'ę'), true, 955, 944);
+				ProgressBarEx.ႥႭ(DataGridview_ChapterList.Rows[num], true, 955, 944);
 			}
 			else
 			{
@@ -358,13 +358,13 @@ namespace JalroVio
 
 			// Skips 30 seconds ahead, clamped to the end. At 590 with an end of 600, 590 + 30
 			// reaches the end, so playback lands on 600 rather than 620.
-			if (ProgressBarEx.ႥႣ(TrackBar_Position, 468, 506) + 30 >= Splash.ႭႷ(TrackBar_Position, 3, 31))
+			if (TrackBar_Position.Value + 30 >= TrackBar_Position.Maximum)
 			{
 				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Maximum);
 			}
 			else
 			{
-				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(TrackBar_Position, 265, 295) + 30, 719, 682), 357, 'Ġ');
+				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value + 30);
 			}
 		}
 
@@ -377,13 +377,13 @@ namespace JalroVio
 
 			// Skips 30 seconds back, clamped to zero. At 20, 20 - 30 is below zero, so playback
 			// restarts at 0 rather than -10.
-			if (ProgressBarEx.ႥႣ(TrackBar_Position, 599, 633) - 30 <= 0)
+			if (TrackBar_Position.Value - 30 <= 0)
 			{
 				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(0.0);
 			}
 			else
 			{
-				UpdateUtils.ႨႣ(state.Ⴜ, global::Ⴈ.ႰႰ.ႠႰ(ProgressBarEx.ႥႣ(TrackBar_Position, 333, 355) - 30, 993, 900), 313, 'ż');
+				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value - 30);
 			}
 		}
 
@@ -400,9 +400,8 @@ namespace JalroVio
 			bookmark.BookRef = currentBook.Id;
 			bookmark.ChapterRef = state.Ⴓ.Id;
 			bookmark.Chapter = state.Ⴓ;
-			bookmark.CreateDate = SesEntities.ႤႤ(473, 416);
-			TimeSpan position = SesEntities.ႥႳ(state.Ⴜ, 'ĕ', 'į');
-			bookmark.TimeMillisecond = Config.ႥႠ(d.ႭႼ(ref position, 'Ŏ', 278), 'ȡ', 523);
+			bookmark.CreateDate = DateTime.Now;
+			bookmark.TimeMillisecond = Convert.ToInt32(state.Ⴜ.CurrentTime.TotalMilliseconds);
 			this.entities.Bookmarks.Add(bookmark);
 			// Saved before the query below so the new bookmark is included in the rebuilt list.
 			this.entities.SaveChanges();

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
-using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 using Microsoft.EntityFrameworkCore;
 using NAudio.Wave;
 
@@ -50,14 +47,6 @@ namespace JalroVio
         }
 
         public static string Ⴄ(long j, int b, int id) => "e" + (id ^ b).ToString("x");
-        public static int ႤႣ(CreateParams cp, int j1, int j2) => cp.ClassStyle;
-        public static DateTime ႤႤ(int j1, int j2) => DateTime.Now;
-        public static IntPtr ႤႭ(ref Message m, int j1, int j2) => m.Result;
-        public static bool ႥႠ(Control c, int j1, int j2) => c.Visible;
-        public static int ႥႨ(DataGridViewRowCollection rows, int j1, char j2) => rows.Count;
-        public static DialogResult ႥႰ(string text, string caption, char j1, int j2) => MessageBox.Show(text, caption);
-        public static TimeSpan ႥႳ(WaveStream s, char j1, char j2) => s.CurrentTime;
-        public static void ႷႣ<T>(T tb, int value, char j1, int j2) where T : KryptonTrackBar => tb.LargeChange = value;
     }
 
     /// <summary>
@@ -85,12 +74,6 @@ namespace JalroVio
         }
 
         public static string Ⴍ(int id, int a, int b, int c) => "c" + (id ^ c).ToString("x");
-        public static void ႣႨ(int j1, int j2, char j3) => Application.DoEvents();
-        public static void ႣႼ(Form f, FormWindowState s, char j1, int j2) => f.WindowState = s;
-        public static Color ႤႥ(int j1, char j2) => Color.Transparent;
-        public static void ႤႰ(Form f, int j1, char j2) => f.Close();
-        public static int ႥႠ(double v, char j1, int j2) => Convert.ToInt32(v);
-        public static DataGridViewRowCollection ႥႰ(DataGridView g, char j1, int j2) => g.Rows;
     }
 
     public class Chapter

@@ -11,7 +11,7 @@ namespace JalroVio
     /// Startup form. It tries to sign in with the saved credentials and then opens either the main
     /// window or the Login window.
     /// </summary>
-    public partial class Splash : System.Windows.Forms.Form
+    public class Splash : System.Windows.Forms.Form
     {
         private AudioStoreServiceReference.Service_v10SoapClient wsClient;
         private Config objConfig;
@@ -32,9 +32,7 @@ namespace JalroVio
             wsClient = new AudioStoreServiceReference.Service_v10SoapClient();
             context = new SesEntities();
             objConfig = context.Config.FirstOrDefault();
-            lblCopyright.Text = d.ႨႭ<string, string>(UpdateUtils.Ⴐ(7, 1143003135, 12),
-           DateTime.Now.Year.ToString(),
-            'Ŕ', 303);
+            lblCopyright.Text = string.Concat(UpdateUtils.Ⴐ(7, 1143003135, 12), DateTime.Now.Year.ToString());
             lblAppVersion.Text = d.Ⴃ(null, 9, 6, 1146163720) + Application.ProductVersion;
             pbLoading.MarqueeAnimationSpeed = 10;
         }
@@ -121,7 +119,7 @@ namespace JalroVio
                     }
                     else
                     {
-                        Config.ႣႨ(800, 282, 'Ĭ');
+                        Application.DoEvents();
                         new Login().Show();
                     }
                 }
@@ -133,7 +131,7 @@ namespace JalroVio
 
             finally
             {            
-                UpdateUtils.ႰႠ<System.Windows.Forms.Control>(this, 411, 'ǒ');
+                this.Hide();
             }
         }
 
@@ -181,7 +179,7 @@ namespace JalroVio
             // 
             // lblCopyright
             // 
-            Bookmarks.ႠႥ<System.Windows.Forms.Control>(this.lblCopyright, Config.ႤႥ(670, 'ʩ'), '/', 'b');
+            this.lblCopyright.BackColor = Color.Transparent;
             this.lblCopyright.Font = new System.Drawing.Font(d.Ⴃ(null, 9, 3, 1146163964), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.lblCopyright.ForeColor = System.Drawing.Color.FromArgb(0, 75, 100);
             this.lblCopyright.Location = new System.Drawing.Point(200, 304);
@@ -194,7 +192,7 @@ namespace JalroVio
             // 
             // lblInfo
             // 
-            Bookmarks.ႠႥ<System.Windows.Forms.Control>(this.lblInfo, Config.ႤႥ(52, '\u0003'), 'ʰ', '˽');
+            this.lblInfo.BackColor = Color.Transparent;
             this.lblInfo.Font = new System.Drawing.Font(d.Ⴃ(null, 6, 6, 1146163961), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.lblInfo.ForeColor = System.Drawing.Color.FromArgb(0, 75, 100);
             this.lblInfo.Location = new System.Drawing.Point(28, 217);
@@ -207,7 +205,7 @@ namespace JalroVio
             // 
             // lblAppVersion
             // 
-            Bookmarks.ႠႥ<System.Windows.Forms.Control>(this.lblAppVersion, Config.ႤႥ(154, '\u00AD'), 'ǔ', 'ƙ');
+            this.lblAppVersion.BackColor = Color.Transparent;
             this.lblAppVersion.Font = new System.Drawing.Font(d.Ⴃ(null, 3, 1, 1146163966), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.lblAppVersion.ForeColor = System.Drawing.Color.FromArgb(0, 75, 100);
             this.lblAppVersion.Location = new System.Drawing.Point(663, 217);
@@ -220,12 +218,12 @@ namespace JalroVio
             // 
             // pbLoading
             // 
-            this.pbLoading.ForeColor = d.ႨႰ('p', 82);
+            this.pbLoading.ForeColor = System.Drawing.SystemColors.Highlight;
             this.pbLoading.Location = new System.Drawing.Point(33, 250);
             this.pbLoading.Margin = new System.Windows.Forms.Padding(4);
             this.pbLoading.Name = SesEntities.Ⴄ(3L, 5, 1048861363);
             this.pbLoading.Size = new System.Drawing.Size(733, 18);
-            UpdateUtils.ႨႥ<System.Windows.Forms.ProgressBar>(this.pbLoading, 25, 'ʣ', '˛');
+            this.pbLoading.Step = 25;
             this.pbLoading.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             this.pbLoading.TabIndex = 9;
             // 

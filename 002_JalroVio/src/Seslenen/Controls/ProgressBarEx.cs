@@ -1,15 +1,13 @@
 using System.Linq;
 using System.Windows.Forms;
-using ComponentFactory.Krypton.Toolkit;
 
 namespace Seslenen.Controls
 {
     /// <summary>
-    /// The download progress bars, and the home of a few one-line helpers.
+    /// The download progress bars, and the home of the row-selecting helper.
     /// </summary>
     public class ProgressBarEx : ProgressBar
     {
-        public static int ႥႣ(KryptonTrackBar tb, int j1, int j2) => tb.Value;
         /// <summary>
         /// Selects the row. Mono keeps earlier rows selected in a grid without multi-select, so
         /// selecting a row that is still selected changes nothing there: the others are then
@@ -22,7 +20,5 @@ namespace Seslenen.Controls
                     other.Selected = false;
             row.Selected = selected;
         }
-        public static void ႥႷ(KryptonTrackBar tb, int value, int j1, int j2) => tb.Value = value;
-        public static int Ⴐ(ref Message m, int j1, int j2) => m.Msg;
     }
 }
