@@ -29,8 +29,8 @@ namespace Tests.JalroVio {
 
         T Control<T>(string name) => (T)Get(main, name);
         object State => FakeOutput.State(main);
-        List<Chapter> Chapters => (List<Chapter>)Get(State, "Ⴍ");
-        Chapter Current => (Chapter)Get(State, "Ⴓ");
+        List<Chapter> Chapters => (List<Chapter>)Get(State, "Chapters");
+        Chapter Current => (Chapter)Get(State, "CurrentChapter");
         static void Click(object window, string handler) => Call(window, handler, null, EventArgs.Empty);
         static string AudioFile(string bookKey, int chapterId) => (string)typeof(global::JalroVio.JalroVio).GetMethod("GetAudioFilePath", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { bookKey, chapterId });
 
@@ -58,7 +58,7 @@ namespace Tests.JalroVio {
             SelectBook(1);
             Assert.EndsWith("BOOKKEY-000001_kapak.jpg", Control<FilePictureBox>("PictureBox_BookCover").ImageLocation);
             Assert.Equal(new[] { 11, 12, 13 }, Chapters.Select(c => c.Id));
-            Assert.False((bool)Get(main, "Ⴀ"));
+            Assert.False((bool)Get(main, "bookDownloaded"));
             Assert.False(Control<Panel>("Panel_Music").Visible);
             Assert.Equal(0, Control<DataGridView>("DataGridview_ChapterList").Rows.Count);
         }
@@ -69,7 +69,7 @@ namespace Tests.JalroVio {
             SelectBook(1);
             Assert.Empty(Modal.Answer(() => {
                 Click(main, "PictureBox_TimerStart_Click");
-                Set(State, "Ⴍ", new List<Chapter>());
+                Set(State, "Chapters", new List<Chapter>());
                 Assert.True(Store.Until(() => Get(main, "selectedBook") == null));
             }));
             Assert.All(new[] { 11, 12, 13 }, c => Assert.Equal(4096 + 512 * (c - 10), new FileInfo(AudioFile("BOOKKEY-000001", c)).Length));
@@ -103,7 +103,7 @@ namespace Tests.JalroVio {
             File.AppendAllText(AudioFile("BOOKKEY-000001", 12), "x");
             SelectBook(2);
             SelectBook(1);
-            Assert.False((bool)Get(main, "Ⴀ"));
+            Assert.False((bool)Get(main, "bookDownloaded"));
             foreach (var chapter in Chapters) chapter.DownloadURL = "http://127.0.0.1:1/none";
             Assert.Single(Modal.Answer(() => Download(1)));
             Assert.True(Control<PictureBox>("PictureBox_TimerStart").Visible);
@@ -151,7 +151,7 @@ namespace Tests.JalroVio {
             Download(1);
             var output = Into(main, 600);
             var bar = Control<KryptonTrackBar>("TrackBar_Position");
-            var stream = (WaveStream)Get(State, "Ⴜ");
+            var stream = (WaveStream)Get(State, "AudioStream");
             bar.Maximum = 600;
             TimeSpan After(string handler, int value) { bar.Value = value; Click(main, handler); return stream.CurrentTime; }
             Assert.Equal(600, After("PictureBox_SlideForward_Click", 590).TotalSeconds);
@@ -236,7 +236,7 @@ namespace Tests.JalroVio {
             Download(3);
             SelectBook(3);
             Into(main, 600);
-            ((WaveStream)Get(State, "Ⴜ")).CurrentTime = TimeSpan.FromSeconds(75);
+            ((WaveStream)Get(State, "AudioStream")).CurrentTime = TimeSpan.FromSeconds(75);
             Click(main, "PictureBox_AddBookmark_Click");
             var grid = Control<DataGridView>("DataGridView_Bookmark");
             var listed = (List<BookmarkDTO>)grid.DataSource;
@@ -267,16 +267,16 @@ namespace Tests.JalroVio {
             Assert.Equal(new[] { 0, 15, 30, 45, 60, 1000 }, ((List<TimerInfoDTO>)Get(main, "timerOptions")).Select(t => t.Minutes));
             void Row(int row) => Call(main, "DataGridView_Timer_CellClick", null, new DataGridViewCellEventArgs(0, row));
             Row(2);
-            Assert.InRange(((DateTime?)Get(State, "ႠႤ")).Value, DateTime.UtcNow.AddMinutes(29), DateTime.UtcNow.AddMinutes(31));
+            Assert.InRange(((DateTime?)Get(State, "StopTime")).Value, DateTime.UtcNow.AddMinutes(29), DateTime.UtcNow.AddMinutes(31));
             Row(0);
-            Assert.Null(Get(State, "ႠႤ"));
+            Assert.Null(Get(State, "StopTime"));
 
             var output = Into(main, 600);
-            Set(State, "ႠႤ", (DateTime?)DateTime.UtcNow.AddSeconds(-1));
+            Set(State, "StopTime", (DateTime?)DateTime.UtcNow.AddSeconds(-1));
             Click(main, "Timer_Book_Period_Timing_Tick");
             Assert.Equal(PlaybackState.Stopped, output.PlaybackState);
             Assert.Null(Get(main, "wavePlayer"));
-            Assert.Null(Get(State, "ႠႤ"));
+            Assert.Null(Get(State, "StopTime"));
             Assert.True(timers.Rows[0].Selected);
             // The closed output's own stop, reported afterwards, does not move on to the next chapter.
             Assert.Empty(Modal.Answer(() => Call(main, "OnPlaybackStopped", output, new StoppedEventArgs())));
@@ -353,7 +353,7 @@ namespace Tests.JalroVio {
                 var main = Window();
                 var entities = (SesEntities)Get(main, "entities");
                 Set(main, "currentBook", entities.Book.Single());
-                Set(State(main), "Ⴓ", entities.Chapter.Single());
+                Set(State(main), "CurrentChapter", entities.Chapter.Single());
                 Set(main, "wavePlayer", new FakeOutput());
                 ((ComponentFactory.Krypton.Toolkit.KryptonTrackBar)Get(main, "TrackBar_Position")).Value = 42;
                 Call(main, "PictureBox_Close_Click", null, EventArgs.Empty);

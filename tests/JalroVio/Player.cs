@@ -24,7 +24,7 @@ namespace Tests.JalroVio {
             var output = new FakeOutput();
             Set(window, "wavePlayer", output);
             var format = new WaveFormat(8000, 8, 1);
-            Set(State(window), "Ⴜ", new RawSourceWaveStream(new MemoryStream(new byte[8000 * seconds]), format));
+            Set(State(window), "AudioStream", new RawSourceWaveStream(new MemoryStream(new byte[8000 * seconds]), format));
             return output;
         }
 

@@ -29,11 +29,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴃ;
+				return data.OrderLineKey;
 			}
 			set
 			{
-				data.Ⴃ = value;
+				data.OrderLineKey = value;
 			}
 		}
 
@@ -53,11 +53,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴈ;
+				return data.Name;
 			}
 			set
 			{
-				data.Ⴈ = value;
+				data.Name = value;
 			}
 		}
 
@@ -65,11 +65,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴐ;
+				return data.Author;
 			}
 			set
 			{
-				data.Ⴐ = value;
+				data.Author = value;
 			}
 		}
 
@@ -101,11 +101,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴀ;
+				return data.IsFree;
 			}
 			set
 			{
-				data.Ⴀ = value;
+				data.IsFree = value;
 			}
 		}
 
@@ -128,11 +128,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴓ;
+				return data.TotalDurationAsSec;
 			}
 			set
 			{
-				data.Ⴓ = value;
+				data.TotalDurationAsSec = value;
 			}
 		}
 
@@ -143,11 +143,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴍ;
+				return data.TotalSizeAsByte;
 			}
 			set
 			{
-				data.Ⴍ = value;
+				data.TotalSizeAsByte = value;
 			}
 		}
 
@@ -155,11 +155,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴅ;
+				return data.ListImageURL;
 			}
 			set
 			{
-				data.Ⴅ = value;
+				data.ListImageURL = value;
 			}
 		}
 
@@ -191,11 +191,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴄ;
+				return data.ImageSign;
 			}
 			set
 			{
-				data.Ⴄ = value;
+				data.ImageSign = value;
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴗ;
+				return data.Id;
 			}
 			set
 			{
-				data.Ⴗ = value;
+				data.Id = value;
 			}
 		}
 
@@ -230,11 +230,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.Ⴜ;
+				return data.LastChapterRef;
 			}
 			set
 			{
-				data.Ⴜ = value;
+				data.LastChapterRef = value;
 			}
 		}
 
@@ -242,11 +242,11 @@ namespace JalroVio
 		{
 			get
 			{
-				return data.ႨႣ;
+				return data.IsDownloaded;
 			}
 			set
 			{
-				data.ႨႣ = value;
+				data.IsDownloaded = value;
 			}
 		}
 
@@ -254,7 +254,7 @@ namespace JalroVio
 		/// Each Book makes its own data once and never swaps it, so the properties that use it
 		/// always read and write this same instance.
 		/// </summary>
-		private Bookmarks.ႠႰ data = new Bookmarks.ႠႰ();
+		private Bookmarks.BookData data = new Bookmarks.BookData();
 		private string bookKey;
 		private string validationHash;
 		private string narrator;

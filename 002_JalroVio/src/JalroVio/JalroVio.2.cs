@@ -15,7 +15,7 @@ namespace JalroVio
         void DataGridView_BookList_SelectionChanged(object sender, EventArgs e)
         {
             DataGridView t = (sender as DataGridView);
-            // Called with a null sender, the grid is chosen by ႰႤ's selected index.
+            // Called with a null sender, the grid is chosen by TabControl1's selected index.
             if (t == null)
             {
                 if (TabControl1.SelectedIndex != 0)
@@ -30,10 +30,10 @@ namespace JalroVio
                 {
                     currentIndex = currentBook.Id;
                     StopAudio();
-                    // Stores the current chapter on the previously shown book before Ⴃ is replaced
+                    // Stores the current chapter on the previously shown book before currentBook is replaced
                     // on the next line, so switching books keeps each book's last chapter.
-                    if (this.currentBook != null && state.Ⴓ != null)
-                        this.currentBook.LastChapterRef = state.Ⴓ.Id;
+                    if (this.currentBook != null && state.CurrentChapter != null)
+                        this.currentBook.LastChapterRef = state.CurrentChapter.Id;
                     this.currentBook = entities.Book.Where(s => s.Id == currentIndex).FirstOrDefault();
                     if (this.currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + this.currentBook.BookKey + "_kapak.jpg"))
                     {
@@ -45,11 +45,11 @@ namespace JalroVio
                         PictureBox_BookCover.ImageLocation = "ANAEKRAN";
                     }
                     // AsEnumerable makes OrderBy run on the loaded chapters, ordered by SortOrder.
-                    state.Ⴍ = entities.Chapter.Where(s => s.BookRef == currentIndex).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
+                    state.Chapters = entities.Chapter.Where(s => s.BookRef == currentIndex).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
                     CheckBookDownloaded();
-                    if (Ⴀ)
+                    if (bookDownloaded)
                     {
-                        DataGridview_ChapterList.DataSource = state.Ⴍ;
+                        DataGridview_ChapterList.DataSource = state.Chapters;
                         DataGridview_ChapterList.Refresh();
                         bookmarks = BookmarkDTO.fromEntityList(entities.Bookmarks.Where(s => s.BookRef == currentIndex).ToList());
                         DataGridView_Bookmark.DataSource = bookmarks;
@@ -57,7 +57,7 @@ namespace JalroVio
                             selectedChapterId = this.currentBook.LastChapterRef.Value;
                         else
                             selectedChapterId = 0;
-                        // A null sender with ႤႥ set makes the chapter handler restore the saved
+                        // A null sender with selectedChapterId set makes the chapter handler restore the saved
                         // chapter instead of reading the grid selection.
                         DataGridview_ChapterList_SelectionChanged(null, null);
                         startDownloadChapterPictures();
@@ -68,43 +68,43 @@ namespace JalroVio
 
         void DataGridview_ChapterList_SelectionChanged(object sender, EventArgs e)
         {
-            // Read before ႠႥႳ() runs so playback can be resumed at the end if it was playing.
+            // Read before StopAudio() runs so playback can be resumed at the end if it was playing.
             bool isPlaying = wavePlayer != null && wavePlayer.PlaybackState == PlaybackState.Playing;
             StopAudio();
             if (selectedChapterId > 0)
             {
-                state.Ⴓ = state.Ⴍ.Where(s => s.Id == selectedChapterId).FirstOrDefault();
-                if (state.Ⴓ == null)
-                    state.Ⴓ = state.Ⴍ.FirstOrDefault();
+                state.CurrentChapter = state.Chapters.Where(s => s.Id == selectedChapterId).FirstOrDefault();
+                if (state.CurrentChapter == null)
+                    state.CurrentChapter = state.Chapters.FirstOrDefault();
                 // One-shot: cleared so later selection changes follow the grid again.
                 selectedChapterId = 0;
             }
             else if (DataGridview_ChapterList.SelectedRows.Count > 0)
             {
                 int chapterId = (int)DataGridview_ChapterList.SelectedRows[0].Cells["Id"].Value;
-                if (state.Ⴓ == null || chapterId != state.Ⴓ.Id)
-                    state.Ⴓ = state.Ⴍ.Where(s => s.Id == chapterId).FirstOrDefault();
+                if (state.CurrentChapter == null || chapterId != state.CurrentChapter.Id)
+                    state.CurrentChapter = state.Chapters.Where(s => s.Id == chapterId).FirstOrDefault();
             }
             else
             {
-                state.Ⴓ = state.Ⴍ.FirstOrDefault();
+                state.CurrentChapter = state.Chapters.FirstOrDefault();
             }
-            if (state.Ⴓ == null)
+            if (state.CurrentChapter == null)
                 return;
 
-            // ad.Ⴈ is a one-shot flag: when set, the saved position is dropped and the chapter
+            // state.AutoPlay is a one-shot flag: when set, the saved position is dropped and the chapter
             // starts at zero.
-            if (state.Ⴈ)
-                state.Ⴓ.LastPosition = null;
-            state.Ⴈ = false;
-            TextBox_ChapterName.Text = state.Ⴓ.Name;
-            Label_BookInfo_End.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.Ⴓ.DurationAsSec.Value));
-            TrackBar_Position.Maximum = state.Ⴓ.DurationAsSec.Value;
+            if (state.AutoPlay)
+                state.CurrentChapter.LastPosition = null;
+            state.AutoPlay = false;
+            TextBox_ChapterName.Text = state.CurrentChapter.Name;
+            Label_BookInfo_End.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.CurrentChapter.DurationAsSec.Value));
+            TrackBar_Position.Maximum = state.CurrentChapter.DurationAsSec.Value;
             // Thirty large steps span the chapter, e.g. 1800 s gives 60.
             TrackBar_Position.LargeChange = TrackBar_Position.Maximum / 30;
-            if (File.Exists(AudioStoreUtils.GetPicturePath() + state.Ⴓ.BookRef.ToString() + "_" + state.Ⴓ.ChapterKey + "_ichindekiler.xml"))
+            if (File.Exists(AudioStoreUtils.GetPicturePath() + state.CurrentChapter.BookRef.ToString() + "_" + state.CurrentChapter.ChapterKey + "_ichindekiler.xml"))
             {
-                PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath() + state.Ⴓ.BookRef.ToString() + "_" + state.Ⴓ.ChapterKey + "_ichindekiler.xml";
+                PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath() + state.CurrentChapter.BookRef.ToString() + "_" + state.CurrentChapter.ChapterKey + "_ichindekiler.xml";
             }
             else if (currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + currentBook.BookKey + "_kapak.jpg"))
             {
@@ -115,14 +115,14 @@ namespace JalroVio
             {
                 PictureBox_BookCover.ImageLocation = "ANAEKRAN";
             }
-            if (state.Ⴓ.LastPosition.HasValue)
+            if (state.CurrentChapter.LastPosition.HasValue)
             {
                 // A saved position at or past the chapter length is not restored; the slider
                 // starts at 0.
-                if (state.Ⴓ.LastPosition.Value < TrackBar_Position.Maximum)
+                if (state.CurrentChapter.LastPosition.Value < TrackBar_Position.Maximum)
                 {
-                    Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.Ⴓ.LastPosition.Value));
-                    TrackBar_Position.Value = state.Ⴓ.LastPosition.Value;
+                    Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(state.CurrentChapter.LastPosition.Value));
+                    TrackBar_Position.Value = state.CurrentChapter.LastPosition.Value;
                 }
                 else
                 {

@@ -15,7 +15,7 @@ namespace JalroVio
 			{
 				Directory.CreateDirectory(picturePath);
 			}
-			foreach (var current in this.state.Ⴍ)
+			foreach (var current in this.state.Chapters)
 			{
 				if (string.IsNullOrEmpty(current.ImageURL))
 				{
@@ -65,7 +65,7 @@ namespace JalroVio
 			catch (Exception)
 			{
 			}
-			var chapter = this.state.Ⴍ.Where(c => c.Id == id).FirstOrDefault();
+			var chapter = this.state.Chapters.Where(c => c.Id == id).FirstOrDefault();
 			if (chapter == null)
 			{
 				return;
@@ -127,7 +127,7 @@ namespace JalroVio
 				UpdateUtils.Ⴐ(5, 1143001373, 31)
 			}));
 			// Only the chapter currently shown gets its picture refreshed.
-			if (this.state.Ⴓ.Id == id)
+			if (this.state.CurrentChapter.Id == id)
 			{
 				this.PictureBox_BookCover.ImageLocation = string.Concat(new string[]
 				{
@@ -144,8 +144,8 @@ namespace JalroVio
 			var audioPath = AudioStoreUtils.GetAudioPath();
 			// Starts as downloaded. The first missing or mismatched chapter clears the flag and
 			// stops the check.
-			this.Ⴀ = true;
-			foreach (var current in this.state.Ⴍ)
+			this.bookDownloaded = true;
+			foreach (var current in this.state.Chapters)
 			{
 				var fileName = string.Concat(new string[]
 				{
@@ -157,7 +157,7 @@ namespace JalroVio
 				});
 				if (!File.Exists(fileName))
 				{
-					this.Ⴀ = false;
+					this.bookDownloaded = false;
 					break;
 				}
 				// Flags a size mismatch above 0.006 percent of the expected size. For example,
@@ -166,20 +166,20 @@ namespace JalroVio
 				var difference = Math.Abs(new FileInfo(fileName).Length - current.FileSizeAsByte.Value) * 100f;
 				if (difference / current.FileSizeAsByte.Value > 0.006f)
 				{
-					this.Ⴀ = false;
+					this.bookDownloaded = false;
 					break;
 				}
 			}
 			// The loop never clears the flag for an empty chapter list, so no chapters is counted
 			// as not downloaded.
-			if (this.state.Ⴍ.Count == 0)
+			if (this.state.Chapters.Count == 0)
 			{
-				this.Ⴀ = false;
+				this.bookDownloaded = false;
 			}
 			this.Label_TimerEnd.Text = (this.currentBook.TotalSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 11, 1, 1146163653);
-			this.Panel_Music.Visible = this.Ⴀ;
-			this.Button_AddBook_Ok.Visible = this.Ⴀ;
-			this.currentBook.IsDownloaded = this.Ⴀ;
+			this.Panel_Music.Visible = this.bookDownloaded;
+			this.Button_AddBook_Ok.Visible = this.bookDownloaded;
+			this.currentBook.IsDownloaded = this.bookDownloaded;
 		}
 		private void PrepareBookDownload()
 		{
@@ -187,19 +187,19 @@ namespace JalroVio
 			this.PictureBox_TimerStop.Visible = true;
 			this.Button_MiniPanelHide.Visible = true;
 			this.selectedBook = this.currentBook;
-			// ToList takes a copy, so later changes to Ⴍ do not alter this list.
-			this.state.Ⴐ = this.state.Ⴍ.ToList();
+			// ToList takes a copy, so later changes to Chapters do not alter this list.
+			this.state.DownloadChapters = this.state.Chapters.ToList();
 			this.Label_PlayTimer.Text = this.selectedBook.Name ?? UpdateUtils.Ⴐ(4, 1143002968, 27);
 			this.Label_PlayTimer.Visible = true;
-			this.ProgressBarEx_BookInfo_TimingProgress.Maximum = this.state.Ⴐ.Count;
+			this.ProgressBarEx_BookInfo_TimingProgress.Maximum = this.state.DownloadChapters.Count;
 			this.ProgressBarEx_BookInfo_TimingProgress.Value = 0;
 			this.ProgressBarEx_BookInfo_TimingProgress.Visible = true;
-			this.Label_PeriodTime.Text = UpdateUtils.Ⴐ(0, 1143001354, 3) + this.state.Ⴐ.Count.ToString();
+			this.Label_PeriodTime.Text = UpdateUtils.Ⴐ(0, 1143001354, 3) + this.state.DownloadChapters.Count.ToString();
 			this.Label_PeriodTime.Visible = true;
 			this.ProgressBarEx_Period.Value = 0;
 			this.ProgressBarEx_Period.Visible = true;
-			this.state.Ⴗ = 0;
-			this.Label_TimerStart.Text = (this.state.Ⴗ / 1024 / 1024).ToString() + d.Ⴃ(null, 13, 8, 1146163660);
+			this.state.DownloadedBytes = 0;
+			this.Label_TimerStart.Text = (this.state.DownloadedBytes / 1024 / 1024).ToString() + d.Ⴃ(null, 13, 8, 1146163660);
 			var audioPath = AudioStoreUtils.GetAudioPath();
 			if (!Directory.Exists(audioPath))
 			{

@@ -4,7 +4,6 @@ using JalroVio.AudioStoreServiceReference;
 using Lorvavik.Utility;
 using NAudio.Wave;
 using NAudio.Wave.SampleProviders;
-using Ⴈ;
 using ComponentFactory.Krypton.Toolkit;
 using System;
 using System.ComponentModel;
@@ -27,13 +26,13 @@ namespace JalroVio
 
             // An index equal to the chapter count means every chapter is done, so the code after
             // this block finishes the book.
-            if (chapterIndex < state.Ⴐ.Count)
+            if (chapterIndex < state.DownloadChapters.Count)
             {
                 ProgressBarEx_Period.Value = 0;
-                Label_PeriodTime.Text = string.Concat(UpdateUtils.Ⴐ(7, 1143001394, 18), (chapterIndex + 1).ToString(), UpdateUtils.Ⴐ(6, 1143001400, 21), state.Ⴐ.Count.ToString());
+                Label_PeriodTime.Text = string.Concat(UpdateUtils.Ⴐ(7, 1143001394, 18), (chapterIndex + 1).ToString(), UpdateUtils.Ⴐ(6, 1143001400, 21), state.DownloadChapters.Count.ToString());
 
                 string audioPath = AudioStoreUtils.GetAudioPath();
-                Chapter chapter = state.Ⴐ.ElementAt(chapterIndex);
+                Chapter chapter = state.DownloadChapters.ElementAt(chapterIndex);
                 string filePath = string.Concat(new string[]
                 {
                     audioPath,
@@ -59,8 +58,8 @@ namespace JalroVio
                     {
                         ProgressBarEx_Period.Value = ProgressBarEx_Period.Maximum;
                         Label_PeriodStart.Text = (chapter.FileSizeAsByte / 1024 / 1024).ToString() + d.Ⴃ(null, 2, 8, 1146163660);
-                        state.Ⴗ += chapter.FileSizeAsByte.Value;
-                        Label_TimerStart.Text = (state.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 9, 2, 1146163654);
+                        state.DownloadedBytes += chapter.FileSizeAsByte.Value;
+                        Label_TimerStart.Text = (state.DownloadedBytes / 1024L / 1024L).ToString() + d.Ⴃ(null, 9, 2, 1146163654);
                         // A complete chapter is counted and skipped by recursing straight to the
                         // next index, one stack frame per skipped chapter, until the index reaches
                         // the chapter count.
@@ -112,9 +111,9 @@ namespace JalroVio
                 }
             }
 
-            Ⴀ = true;
+            bookDownloaded = true;
             selectedBook = null;
-            state.Ⴐ = null;
+            state.DownloadChapters = null;
             TabControl1.Visible = true;
             Label_AddbookTitle.Visible = false;
         }
@@ -144,7 +143,7 @@ namespace JalroVio
             if (args.Error != null || args.Cancelled)
             {
                 selectedBook = null;
-                state.Ⴐ = null;
+                state.DownloadChapters = null;
                 PictureBox_TimerStart.Visible = true;
                 PictureBox_TimerStop.Visible = false;
                 Button_MiniPanelHide.Visible = false;
@@ -168,16 +167,16 @@ namespace JalroVio
             {
             }
 
-            if (chapterIndex >= 0 && chapterIndex < state.Ⴐ.Count)
+            if (chapterIndex >= 0 && chapterIndex < state.DownloadChapters.Count)
             {
-                state.Ⴗ += state.Ⴐ.ElementAt(chapterIndex).FileSizeAsByte.Value;
-                Label_TimerStart.Text = (state.Ⴗ / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
+                state.DownloadedBytes += state.DownloadChapters.ElementAt(chapterIndex).FileSizeAsByte.Value;
+                Label_TimerStart.Text = (state.DownloadedBytes / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
                 DownloadChapter((int)args.UserState + 1);
                 return;
             }
 
             selectedBook = null;
-            state.Ⴐ = null;
+            state.DownloadChapters = null;
             PictureBox_TimerStart.Visible = true;
             PictureBox_TimerStop.Visible = false;
             Button_MiniPanelHide.Visible = false;
@@ -232,13 +231,13 @@ namespace JalroVio
                 return;
             }
 
-            TrackBar_Position.Maximum = (int)state.Ⴜ.TotalTime.TotalSeconds;
+            TrackBar_Position.Maximum = (int)state.AudioStream.TotalTime.TotalSeconds;
             TrackBar_Position.LargeChange = TrackBar_Position.Maximum / 30;
 
             // A saved position at or past the track length is ignored, so playback starts from the
             // beginning.
-            if (state.Ⴓ.LastPosition.HasValue && state.Ⴓ.LastPosition < TrackBar_Position.Maximum)
-                state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(state.Ⴓ.LastPosition.Value);
+            if (state.CurrentChapter.LastPosition.HasValue && state.CurrentChapter.LastPosition < TrackBar_Position.Maximum)
+                state.AudioStream.CurrentTime = TimeSpan.FromSeconds(state.CurrentChapter.LastPosition.Value);
 
             try
             {

@@ -60,13 +60,13 @@ namespace JalroVio
         /// <param name="e"></param>
         private void JalroVio_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (state.Ⴓ != null)
+            if (state.CurrentChapter != null)
             {
-                currentBook.LastChapterRef = state.Ⴓ.Id;
+                currentBook.LastChapterRef = state.CurrentChapter.Id;
             }
 
             StopAudio();
-            Service_v10SoapClient.Ⴜ('ǟ', 495);
+            Service_v10SoapClient.Exit();
         }
 
         /// <summary>
@@ -106,20 +106,20 @@ namespace JalroVio
             if (currentBook != null && bookmark.BookRef == currentBook.Id)
             {
 
-                Chapter chapter = state.Ⴍ.Where(chapter1 => chapter1.Id == bookmark.ChapterRef).FirstOrDefault();
+                Chapter chapter = state.Chapters.Where(chapter1 => chapter1.Id == bookmark.ChapterRef).FirstOrDefault();
 
                 if (chapter != null)
                 {
                     // This is an offset from the current chapter: bookmark at index 5 and current
                     // at index 2 gives 3.
-                    var source = state.Ⴍ.IndexOf(chapter) - state.Ⴍ.IndexOf(state.Ⴓ);
+                    var source = state.Chapters.IndexOf(chapter) - state.Chapters.IndexOf(state.CurrentChapter);
                     MoveChapter(source, true);
                     Play();
                     if (wavePlayer != null)
                     {
                         // The seek happens after PlayChapter, so it applies to the newly opened
                         // stream.
-                        state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(bookmark.TimeAsSecond);
+                        state.AudioStream.CurrentTime = TimeSpan.FromSeconds(bookmark.TimeAsSecond);
                     }
                 }
 
@@ -140,7 +140,7 @@ namespace JalroVio
             // Row 0, or a header click (index -1), clears the stop time and reselects row 0.
             if (e.RowIndex <= 0)
             {
-                state.ႠႤ = null;
+                state.StopTime = null;
                 DataGridView_Timer.Rows[0].Selected = true;
                 return;
             }
@@ -155,7 +155,7 @@ namespace JalroVio
 
             // Rows 1 to 4 set the stop time 15 minutes apart, so row 2 stops playback 30 minutes
             // from now. Times are in UTC so the tick check compares like with like.
-            state.ႠႤ = DateTime.UtcNow.AddMinutes(e.RowIndex * 15);
+            state.StopTime = DateTime.UtcNow.AddMinutes(e.RowIndex * 15);
         }
 
         private void BookmarksPanel_MouseEnter(object sender, EventArgs e)
@@ -175,9 +175,9 @@ namespace JalroVio
 
             if (wavePlayer != null)
             {
-                if (state.Ⴓ != null)
+                if (state.CurrentChapter != null)
                 {
-                    state.Ⴓ.LastPosition = TrackBar_Position.Value;
+                    state.CurrentChapter.LastPosition = TrackBar_Position.Value;
                     entities.SaveChanges();
                 }
 
@@ -189,11 +189,11 @@ namespace JalroVio
         private ISampleProvider CreateInputStream()
         {
             var fileReader = new SesFileReader(GetAudioFilePath(), GetFilePassword(), Crypto.AESDecrypt(cfg.Cfg03),
-                currentBook.BookKey, state.Ⴓ.ChapterKey, currentBook.OrderLineKey, AudioStoreUtils.GetClientCode(),
-                SesEntities.Ⴄ(0L, 4, 1048862573), Crypto.AESDecrypt(state.Ⴓ.ValidationHash));
-            state.Ⴜ = fileReader as WaveStream;
+                currentBook.BookKey, state.CurrentChapter.ChapterKey, currentBook.OrderLineKey, AudioStoreUtils.GetClientCode(),
+                SesEntities.Ⴄ(0L, 4, 1048862573), Crypto.AESDecrypt(state.CurrentChapter.ValidationHash));
+            state.AudioStream = fileReader as WaveStream;
 
-            var sampleChannel = new SampleChannel(state.Ⴜ, true);
+            var sampleChannel = new SampleChannel(state.AudioStream, true);
             // The setter reaches the current channel and is cleared when the stream is disposed,
             // so volume changes made with no stream are ignored.
             volumeSetter = volume => sampleChannel.Volume = volume;
@@ -246,9 +246,9 @@ namespace JalroVio
                 wavePlayer.Stop();
             }
 
-            if (state.Ⴜ != null)
+            if (state.AudioStream != null)
             {
-                state.Ⴜ.Dispose();
+                state.AudioStream.Dispose();
                 volumeSetter = null;
             }
 
@@ -272,12 +272,12 @@ namespace JalroVio
         {
             if (wavePlayer != null)
             {
-                state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value);
+                state.AudioStream.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value);
             }
 
-            if (state.Ⴓ != null)
+            if (state.CurrentChapter != null)
             {
-                state.Ⴓ.LastPosition = TrackBar_Position.Value;
+                state.CurrentChapter.LastPosition = TrackBar_Position.Value;
             }
 
             Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(TrackBar_Position.Value));
@@ -285,20 +285,20 @@ namespace JalroVio
 
         private void Timer_Book_Period_Timing_Tick(object sender, EventArgs e)
         {
-            if (wavePlayer == null || state.Ⴜ == null)
+            if (wavePlayer == null || state.AudioStream == null)
             {
                 return;
             }
 
             // While the output is stopped the position reads as zero instead of the stream's last
             // time, so the bar resets after a stop.
-            TimeSpan currentTime = wavePlayer.PlaybackState == PlaybackState.Stopped ? TimeSpan.Zero : state.Ⴜ.CurrentTime;
+            TimeSpan currentTime = wavePlayer.PlaybackState == PlaybackState.Stopped ? TimeSpan.Zero : state.AudioStream.CurrentTime;
             TrackBar_Position.Value = (int)currentTime.TotalSeconds;
             Label_BookInfo_Start.Text = FormatTimeSpanToText(TimeSpan.FromSeconds(TrackBar_Position.Value));
 
-            if (state.ႠႤ.HasValue && DateTime.UtcNow >= state.ႠႤ.Value)
+            if (state.StopTime.HasValue && DateTime.UtcNow >= state.StopTime.Value)
             {
-                state.ႠႤ = null;
+                state.StopTime = null;
                 DataGridView_Timer.Rows[0].Selected = true;
                 StopAudio();
             }
@@ -306,7 +306,7 @@ namespace JalroVio
 
         private string GetAudioFilePath()
         {
-            return GetAudioFilePath(currentBook.BookKey, state.Ⴓ.Id);
+            return GetAudioFilePath(currentBook.BookKey, state.CurrentChapter.Id);
         }
 
         private static string GetAudioFilePath(string bookKey, int chapterId)
@@ -318,9 +318,9 @@ namespace JalroVio
         private string GetFilePassword()
         {
             // BookKey must be at least 13 characters long, or Substring throws.
-            return new string(new char[] { K1, SesFileReader.K2, Book.K3, SeekableCryptoStream.K4, global::Ⴈ.ႰႤ.s, Login.K6 })
+            return new string(new char[] { K1, SesFileReader.K2, Book.K3, SeekableCryptoStream.K4, global::JalroVio.Properties.ႰႤ.s, Login.K6 })
                 + currentBook.BookKey.Substring(9, 4)
-                + new string(new char[] { Login.S1, global::Ⴈ.ႰႤ.Ⴃ, SeekableCryptoStream.S3, Book.S4, SesFileReader.S5, S6 });
+                + new string(new char[] { Login.S1, global::JalroVio.Properties.ႰႤ.Ⴃ, SeekableCryptoStream.S3, Book.S4, SesFileReader.S5, S6 });
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace JalroVio
         }
         private bool IsChapterOfCurrentBook(Chapter chapter)
         {
-            // Ⴃ must be set before this is called.
+            // currentBook must be set before this is called.
             return chapter.BookRef == this.currentBook.Id;
         }
     }

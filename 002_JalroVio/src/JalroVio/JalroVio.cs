@@ -19,7 +19,7 @@ namespace JalroVio
 		private bool showHidden = false;
 		private Book currentBook;
 		private Book selectedBook;
-		private Config.ႥႭ state = new Config.ႥႭ();
+		private Config.PlayerState state = new Config.PlayerState();
 		public List<BookmarkDTO> bookmarks;
 		public List<TimerInfoDTO> timerOptions;
 
@@ -186,9 +186,9 @@ namespace JalroVio
 			// The current chapter id is read before the list panel is shown so its row can be
 			// selected afterwards.
 			int chapterId = 0;
-			if (state.Ⴓ != null)
+			if (state.CurrentChapter != null)
 			{
-				chapterId = state.Ⴓ.Id;
+				chapterId = state.CurrentChapter.Id;
 			}
 
 			Panel_Timer.Hide();
@@ -198,8 +198,8 @@ namespace JalroVio
 			// A chapterId of 0 means no chapter was current, so no row is reselected.
 			if (chapterId > 0)
 			{
-				Chapter chapter = state.Ⴍ.Where(c => c.Id == chapterId).FirstOrDefault();
-				int num = state.Ⴍ.IndexOf(chapter);
+				Chapter chapter = state.Chapters.Where(c => c.Id == chapterId).FirstOrDefault();
+				int num = state.Chapters.IndexOf(chapter);
 				if (num < DataGridview_ChapterList.Rows.Count)
 				{
 					DataGridview_ChapterList.Rows[num].Selected = true;
@@ -281,35 +281,35 @@ namespace JalroVio
 		/// </summary>
 		private bool MoveChapter(int offset, bool autoPlay)
 		{
-			if (state.Ⴓ == null)
+			if (state.CurrentChapter == null)
 			{
 				return false;
 			}
 
-			int arg = state.Ⴍ.IndexOf(state.Ⴓ);
+			int arg = state.Chapters.IndexOf(state.CurrentChapter);
 			int num = arg + offset;
 			if (num < 0)
 			{
 				return false;
 			}
 
-			if (num >= state.Ⴍ.Count)
+			if (num >= state.Chapters.Count)
 			{
 				return false;
 			}
 
 			// Set only after both bounds checks pass, so a rejected move leaves the previous
 			// autoplay setting in place.
-			state.Ⴈ = autoPlay;
+			state.AutoPlay = autoPlay;
 			// A target index that has a row in the chapter grid goes through the grid; otherwise
-			// the chapter id is stored and ႠႠႤ is called directly.
+			// the chapter id is stored and DataGridview_ChapterList_SelectionChanged is called directly.
 			if (num < DataGridview_ChapterList.Rows.Count)
 			{
-				ProgressBarEx.ႥႭ(DataGridview_ChapterList.Rows[num], true, 955, 944);
+				ProgressBarEx.SetSelected(DataGridview_ChapterList.Rows[num], true);
 			}
 			else
 			{
-				selectedChapterId = state.Ⴍ.ElementAt(num).Id;
+				selectedChapterId = state.Chapters.ElementAt(num).Id;
 				DataGridview_ChapterList_SelectionChanged(null, null);
 			}
 
@@ -326,7 +326,7 @@ namespace JalroVio
 		private static int[] lookupTable2 = { 0, 0x40000, 0x10, 0x80000 };
 		private bool stateFlag;
 		// True when every chapter file of the current book is downloaded.
-		private bool Ⴀ;
+		private bool bookDownloaded;
 		private Config cfg;
 		private List<Book> libraryBooks;
 		private List<Book> downloadedBooks;
@@ -360,11 +360,11 @@ namespace JalroVio
 			// reaches the end, so playback lands on 600 rather than 620.
 			if (TrackBar_Position.Value + 30 >= TrackBar_Position.Maximum)
 			{
-				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Maximum);
+				state.AudioStream.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Maximum);
 			}
 			else
 			{
-				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value + 30);
+				state.AudioStream.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value + 30);
 			}
 		}
 
@@ -379,11 +379,11 @@ namespace JalroVio
 			// restarts at 0 rather than -10.
 			if (TrackBar_Position.Value - 30 <= 0)
 			{
-				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(0.0);
+				state.AudioStream.CurrentTime = TimeSpan.FromSeconds(0.0);
 			}
 			else
 			{
-				state.Ⴜ.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value - 30);
+				state.AudioStream.CurrentTime = TimeSpan.FromSeconds(TrackBar_Position.Value - 30);
 			}
 		}
 
@@ -398,10 +398,10 @@ namespace JalroVio
 			// chapter being set whenever a player exists.
 			Bookmarks bookmark = new Bookmarks();
 			bookmark.BookRef = currentBook.Id;
-			bookmark.ChapterRef = state.Ⴓ.Id;
-			bookmark.Chapter = state.Ⴓ;
+			bookmark.ChapterRef = state.CurrentChapter.Id;
+			bookmark.Chapter = state.CurrentChapter;
 			bookmark.CreateDate = DateTime.Now;
-			bookmark.TimeMillisecond = Convert.ToInt32(state.Ⴜ.CurrentTime.TotalMilliseconds);
+			bookmark.TimeMillisecond = Convert.ToInt32(state.AudioStream.CurrentTime.TotalMilliseconds);
 			this.entities.Bookmarks.Add(bookmark);
 			// Saved before the query below so the new bookmark is included in the rebuilt list.
 			this.entities.SaveChanges();

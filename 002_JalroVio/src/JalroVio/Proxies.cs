@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 // Members that the program's files call on these classes and that the classes' own files do not hold.
@@ -9,19 +8,19 @@ namespace JalroVio
         /// <summary>
         /// Holds the data of a Book.
         /// </summary>
-        public class ႠႰ
+        public class BookData
         {
-            public string Ⴃ;
-            public string Ⴈ;
-            public string Ⴐ;
-            public bool Ⴀ;
-            public int? Ⴓ;
-            public int? Ⴍ;
-            public string Ⴅ;
-            public string Ⴄ;
-            public int Ⴗ;
-            public int? Ⴜ;
-            public bool ႨႣ;
+            public string OrderLineKey;
+            public string Name;
+            public string Author;
+            public bool IsFree;
+            public int? TotalDurationAsSec;
+            public int? TotalSizeAsByte;
+            public string ListImageURL;
+            public string ImageSign;
+            public int Id;
+            public int? LastChapterRef;
+            public bool IsDownloaded;
         }
     }
 
@@ -46,7 +45,7 @@ namespace JalroVio.AudioStoreServiceReference
         /// Ends the program. Mono's Application.Exit raises FormClosing again on the closing
         /// window, which calls this again: only the first call exits.
         /// </summary>
-        public static void Ⴜ(char j1, int j2)
+        public static void Exit()
         {
             if (exiting) return;
             exiting = true;
@@ -55,16 +54,8 @@ namespace JalroVio.AudioStoreServiceReference
     }
 }
 
-namespace Ⴈ
+namespace JalroVio.Properties
 {
-    internal sealed partial class ႰႰ
-    {
-        /// <summary>
-        /// The Splash background: blank placeholder art.
-        /// </summary>
-        internal static Bitmap ႤႥ() => new Bitmap(800, 369);
-    }
-
     /// <summary>
     /// Two characters of the audio-file password.
     /// </summary>

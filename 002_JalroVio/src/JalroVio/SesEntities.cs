@@ -62,15 +62,15 @@ namespace JalroVio
         /// <summary>
         /// The main window's state.
         /// </summary>
-        public class ႥႭ
+        public class PlayerState
         {
-            public Chapter Ⴓ;
-            public List<Chapter> Ⴍ = new List<Chapter>();
-            public WaveStream Ⴜ;
-            public bool Ⴈ;
-            public List<Chapter> Ⴐ;
-            public long Ⴗ;
-            public DateTime? ႠႤ;
+            public Chapter CurrentChapter;
+            public List<Chapter> Chapters = new List<Chapter>();
+            public WaveStream AudioStream;
+            public bool AutoPlay;
+            public List<Chapter> DownloadChapters;
+            public long DownloadedBytes;
+            public DateTime? StopTime;
         }
 
         public static string Ⴍ(int id, int a, int b, int c) => "c" + (id ^ c).ToString("x");

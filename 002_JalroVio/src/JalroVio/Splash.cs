@@ -247,7 +247,7 @@ namespace JalroVio
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackgroundImage = ((System.Drawing.Image)(global::Ⴈ.ႰႰ.ႤႥ()));
+            this.BackgroundImage = ((System.Drawing.Image)(global::JalroVio.Properties.Resources.SplashBackground));
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(800, 369);
             this.Controls.Add(this.btnLogin);

@@ -1,19 +1,10 @@
 namespace JalroVio.Properties {
     using System.Drawing;
-    using System.Globalization;
-    using System.Resources;
 
     /// <summary>
     /// The program's resources: blank placeholder art and the settings that AudioStoreUtils reads.
     /// </summary>
-    internal class Resources {
-
-        private static ResourceManager resourceMan;
-
-        internal static ResourceManager ResourceManager =>
-            resourceMan ?? (resourceMan = new ResourceManager("JalroVio.Properties.Resources", typeof(Resources).Assembly));
-
-        internal static CultureInfo Culture { get; set; }
+    internal partial class Resources {
 
         private static Bitmap Bitmap(string name) => (Bitmap)ResourceManager.GetObject(name, Culture);
 
@@ -37,6 +28,11 @@ namespace JalroVio.Properties {
         internal static Bitmap TimerListIcon => Bitmap("TimerListIcon");
         internal static Bitmap TimerStartButton => Bitmap("TimerStartButton");
         internal static Bitmap TimerStopButton => Bitmap("TimerStopButton");
+
+        /// <summary>
+        /// The Splash background: blank placeholder art.
+        /// </summary>
+        internal static Bitmap SplashBackground => new Bitmap(800, 369);
 
         internal static string securityCode => String("securityCode");
         internal static string excludedAddress => String("excludedAddress");

@@ -13,7 +13,7 @@ namespace Seslenen.Controls
         /// selecting a row that is still selected changes nothing there: the others are then
         /// deselected, which raises the selection change.
         /// </summary>
-        public static void ႥႭ(DataGridViewRow row, bool selected, int j1, int j2)
+        public static void SetSelected(DataGridViewRow row, bool selected)
         {
             if (selected && row.Selected)
                 foreach (DataGridViewRow other in row.DataGridView.SelectedRows.Cast<DataGridViewRow>().Where(r => r != row).ToList())

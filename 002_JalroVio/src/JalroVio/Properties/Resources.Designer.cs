@@ -1,4 +1,4 @@
-namespace Ⴈ {
+namespace JalroVio.Properties {
     /// <summary>
     ///   Yerelleştirilmiş dize vb. aramak için kesin olarak yazılmış kaynak sınıfı.
     /// </summary>
@@ -13,14 +13,14 @@ namespace Ⴈ {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal sealed partial class ႰႰ {
+    internal sealed partial class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal ႰႰ() {
+        internal Resources() {
         }
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace Ⴈ {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if ((object.ReferenceEquals(resourceMan, null))) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Ⴈ.ႰႰ", typeof(ႰႰ).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("JalroVio.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -172,7 +172,7 @@ namespace Ⴈ {
         }
         
         internal sealed class EntityHolder {
-            internal JalroVio.SesEntities Entities;
+            internal global::JalroVio.SesEntities Entities;
             internal bool Flag;
             internal System.ComponentModel.IContainer Components;
             internal EntityHolder() {
