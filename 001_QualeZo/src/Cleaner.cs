@@ -37,8 +37,8 @@ namespace QualeZo {
             // WindowsPrincipal.
             AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);
             var principal = (WindowsPrincipal)Thread.CurrentPrincipal;
-            var role = principal.IsInRole("Administrators");
-            if (role) {
+            var isAdministrator = principal.IsInRole("Administrators");
+            if (isAdministrator) {
                 // Set before deleting so the path is shown even when deletion fails.
                 txtResultPath.Text = GivenPath;
                 try {

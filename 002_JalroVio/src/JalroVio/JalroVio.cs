@@ -15,7 +15,7 @@ namespace JalroVio
 	public partial class JalroVio	: Form
 	{
 		private SesEntities entities;
-		private int currentIndex;
+		private int currentBookId;
 		private bool showHidden = false;
 		private Book currentBook;
 		private Book selectedBook;
@@ -75,8 +75,8 @@ namespace JalroVio
 			entities = new SesEntities();
 			cfg = entities.Config.FirstOrDefault();
 			// Books are split by their Hidden flag into two separate lists.
-			libraryBooks = entities.Book.Where(e => !e.Hidden).ToList() as List<Book>;
-			downloadedBooks = (entities.Book.Where(e => e.Hidden).ToList() as List<Book>);
+			libraryBooks = entities.Book.Where(e => !e.Hidden).ToList();
+			downloadedBooks = entities.Book.Where(e => e.Hidden).ToList();
 			Label_NoBook.Visible = libraryBooks.Count() == 0;
 			startDownloadPictures();
 			TrackBar_Volume.Value = 100;
@@ -199,10 +199,10 @@ namespace JalroVio
 			if (chapterId > 0)
 			{
 				Chapter chapter = state.Chapters.Where(c => c.Id == chapterId).FirstOrDefault();
-				int num = state.Chapters.IndexOf(chapter);
-				if (num < DataGridview_ChapterList.Rows.Count)
+				int rowIndex = state.Chapters.IndexOf(chapter);
+				if (rowIndex < DataGridview_ChapterList.Rows.Count)
 				{
-					DataGridview_ChapterList.Rows[num].Selected = true;
+					DataGridview_ChapterList.Rows[rowIndex].Selected = true;
 				}
 			}
 		}
@@ -286,14 +286,14 @@ namespace JalroVio
 				return false;
 			}
 
-			int arg = state.Chapters.IndexOf(state.CurrentChapter);
-			int num = arg + offset;
-			if (num < 0)
+			int index = state.Chapters.IndexOf(state.CurrentChapter);
+			int targetIndex = index + offset;
+			if (targetIndex < 0)
 			{
 				return false;
 			}
 
-			if (num >= state.Chapters.Count)
+			if (targetIndex >= state.Chapters.Count)
 			{
 				return false;
 			}
@@ -303,13 +303,13 @@ namespace JalroVio
 			state.AutoPlay = autoPlay;
 			// A target index that has a row in the chapter grid goes through the grid; otherwise
 			// the chapter id is stored and DataGridview_ChapterList_SelectionChanged is called directly.
-			if (num < DataGridview_ChapterList.Rows.Count)
+			if (targetIndex < DataGridview_ChapterList.Rows.Count)
 			{
-				ProgressBarEx.SetSelected(DataGridview_ChapterList.Rows[num], true);
+				ProgressBarEx.SetSelected(DataGridview_ChapterList.Rows[targetIndex], true);
 			}
 			else
 			{
-				selectedChapterId = state.Chapters.ElementAt(num).Id;
+				selectedChapterId = state.Chapters.ElementAt(targetIndex).Id;
 				DataGridview_ChapterList_SelectionChanged(null, null);
 			}
 

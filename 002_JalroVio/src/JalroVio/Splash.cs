@@ -45,19 +45,19 @@ namespace JalroVio
             MobileServiceResultBase getbooksresult = null;
             // Decides which window follows. It stays true only if saved credentials exist and no
             // step below clears it.
-            bool tmr2sta = false;
+            bool openMainWindow = false;
             
             try
             {              
                 tmr1.Enabled = true;
-                tmr2sta = false;
+                openMainWindow = false;
                 if (objConfig != null) 
                     if (objConfig.Cfg01 != null)
                         if (objConfig.Cfg02 != null)
                         {
                             // Both encrypted values are stored, so the main window is assumed
                             // unless a later check clears this.
-                            tmr2sta = true;
+                            openMainWindow = true;
 
                             try
                             {
@@ -75,11 +75,11 @@ namespace JalroVio
                                 // must not follow.
                                 if (loginClicked)
                                 {
-                                    tmr2sta = false;
+                                    openMainWindow = false;
                                 }
                                 else if ((int)loginResult.ResponseCode != (int)ResponseCode.Ok)
                                 {
-                                    tmr2sta = false;
+                                    openMainWindow = false;
                                 }
                                 else if (loginResult.GetBookList)
                                 {
@@ -93,16 +93,16 @@ namespace JalroVio
                                     if ((getbooksresult as GetBookListResult).ResponseCode == GetBookListResultCode.ForwardToLogin 
                                         || loginClicked)
                                     {
-                                        tmr2sta = false;
+                                        openMainWindow = false;
                                     }
                                     else
                                     {
                                         Login.ProcessBookList(getbooksresult as AudioStoreServiceReference.GetBookListResult, this.context);
                                     }
                                 }
-                                else if (System.Linq.Enumerable.Count<Book>(this.context.Book) == 0)
+                                else if (this.context.Book.Count() == 0)
                                 {
-                                    tmr2sta = false;
+                                    openMainWindow = false;
                                 }
                             }
                             catch (Exception)
@@ -113,7 +113,7 @@ namespace JalroVio
                 // Opens nothing after a Login click, so only one Login window appears.
                 if (!loginClicked)
                 {
-                    if (tmr2sta)
+                    if (openMainWindow)
                     {
                         new JalroVio().Show();
                     }

@@ -38,7 +38,7 @@ namespace JalroVio{
             }
             set
             {
-                data.Name = value as System.String;
+                data.Name = value;
             }
         }
         /// <summary>

@@ -43,10 +43,10 @@ namespace NAudio.Wave
             try
             {
                 MemoryStream ms = new MemoryStream(buffer);
-                CryptoStream outputCryptStream = new CryptoStream(ms as MemoryStream, aesAlgorithm.CreateDecryptor(), CryptoStreamMode.Read);
+                CryptoStream outputCryptStream = new CryptoStream(ms, aesAlgorithm.CreateDecryptor(), CryptoStreamMode.Read);
                 int totalReadBufferLength = outputCryptStream.Read(targetBuffer, 0, bufferLength);
 
-                (ms as MemoryStream).Close();
+                ms.Close();
                 outputCryptStream.Close();
 
                 return totalReadBufferLength;

@@ -191,7 +191,7 @@ namespace JalroVio
             var fileReader = new SesFileReader(GetAudioFilePath(), GetFilePassword(), Crypto.AESDecrypt(cfg.Cfg03),
                 currentBook.BookKey, state.CurrentChapter.ChapterKey, currentBook.OrderLineKey, AudioStoreUtils.GetClientCode(),
                 SesEntities.Ⴄ(0L, 4, 1048862573), Crypto.AESDecrypt(state.CurrentChapter.ValidationHash));
-            state.AudioStream = fileReader as WaveStream;
+            state.AudioStream = fileReader;
 
             var sampleChannel = new SampleChannel(state.AudioStream, true);
             // The setter reaches the current channel and is cleared when the stream is disposed,

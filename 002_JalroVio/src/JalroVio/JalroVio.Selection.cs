@@ -14,27 +14,27 @@ namespace JalroVio
     {
         void DataGridView_BookList_SelectionChanged(object sender, EventArgs e)
         {
-            DataGridView t = (sender as DataGridView);
+            DataGridView t = sender as DataGridView;
             // Called with a null sender, the grid is chosen by TabControl1's selected index.
             if (t == null)
             {
                 if (TabControl1.SelectedIndex != 0)
-                    t = DataGridView_AddBook as DataGridView;
+                    t = DataGridView_AddBook;
                 else
-                    t = DataGridView_BookList as DataGridView;
+                    t = DataGridView_BookList;
             }
             if (t.SelectedRows.Count > 0)
             {
-                Book currentBook = (t.SelectedRows[0] as DataGridViewRow).DataBoundItem as Book;
+                Book currentBook = t.SelectedRows[0].DataBoundItem as Book;
                 if (currentBook != null)
                 {
-                    currentIndex = currentBook.Id;
+                    currentBookId = currentBook.Id;
                     StopAudio();
                     // Stores the current chapter on the previously shown book before currentBook is replaced
                     // on the next line, so switching books keeps each book's last chapter.
                     if (this.currentBook != null && state.CurrentChapter != null)
                         this.currentBook.LastChapterRef = state.CurrentChapter.Id;
-                    this.currentBook = entities.Book.Where(s => s.Id == currentIndex).FirstOrDefault();
+                    this.currentBook = entities.Book.Where(s => s.Id == currentBookId).FirstOrDefault();
                     if (this.currentBook != null && File.Exists(AudioStoreUtils.GetPicturePath() + this.currentBook.BookKey + "_kapak.jpg"))
                     {
                         PictureBox_BookCover.ImageLocation = AudioStoreUtils.GetPicturePath()
@@ -45,13 +45,13 @@ namespace JalroVio
                         PictureBox_BookCover.ImageLocation = "ANAEKRAN";
                     }
                     // AsEnumerable makes OrderBy run on the loaded chapters, ordered by SortOrder.
-                    state.Chapters = entities.Chapter.Where(s => s.BookRef == currentIndex).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
+                    state.Chapters = entities.Chapter.Where(s => s.BookRef == currentBookId).AsEnumerable().OrderBy(s => s.SortOrder).ToList();
                     CheckBookDownloaded();
                     if (bookDownloaded)
                     {
                         DataGridview_ChapterList.DataSource = state.Chapters;
                         DataGridview_ChapterList.Refresh();
-                        bookmarks = BookmarkDTO.fromEntityList(entities.Bookmarks.Where(s => s.BookRef == currentIndex).ToList());
+                        bookmarks = BookmarkDTO.fromEntityList(entities.Bookmarks.Where(s => s.BookRef == currentBookId).ToList());
                         DataGridView_Bookmark.DataSource = bookmarks;
                         if (this.currentBook.LastChapterRef.HasValue)
                             selectedChapterId = this.currentBook.LastChapterRef.Value;
@@ -153,11 +153,11 @@ namespace JalroVio
                 Directory.CreateDirectory(picLocation);
             foreach (var item in libraryBooks)
             {
-                startDownloadPictures(item as Book);
+                startDownloadPictures(item);
             }
             foreach (Book item in downloadedBooks)
             {
-                startDownloadPictures(item as Book);
+                startDownloadPictures(item);
             }
         }
         void startDownloadPictures(Book e)
@@ -215,7 +215,7 @@ namespace JalroVio
                 b.ImageNeedsUpdate = false;
                 entities.SaveChanges();
                 // Updates the shown picture only if that book is still selected.
-                if (currentIndex == bookid)
+                if (currentBookId == bookid)
                 {
                     PictureBox_BookCover.ImageLocation = oldFile;
                 }

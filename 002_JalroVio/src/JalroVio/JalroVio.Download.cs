@@ -95,14 +95,14 @@ namespace JalroVio
             this.entities.SaveChanges();
             RefreshBookLists();
 
-            object bookGrid;
+            DataGridView bookGrid;
             if (selectedBook.IsFree)
                 bookGrid = DataGridView_AddBook;
             else
                 bookGrid = DataGridView_BookList;
 
             // Only the first row whose book id matches is selected.
-            foreach (DataGridViewRow row in (bookGrid as DataGridView).Rows)
+            foreach (DataGridViewRow row in bookGrid.Rows)
             {
                 if ((row.DataBoundItem as Book).Id == selectedBook.Id)
                 {
@@ -219,7 +219,7 @@ namespace JalroVio
                 return;
             }
 
-            object sampleSource = null;
+            ISampleProvider sampleSource = null;
             try
             {
                 sampleSource = CreateInputStream();
@@ -241,7 +241,7 @@ namespace JalroVio
 
             try
             {
-                wavePlayer.Init(new SampleToWaveProvider(sampleSource as ISampleProvider));
+                wavePlayer.Init(new SampleToWaveProvider(sampleSource));
             }
             catch (Exception ex)
             {

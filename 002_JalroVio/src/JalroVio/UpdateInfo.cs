@@ -6,41 +6,6 @@ using System.Xml;
 
 namespace JalroVio
 {
-    public partial class JalroVio : Form
-    {
-        public enum Effect
-        {
-            Roll,
-            Slide,
-            Center,
-            Blend
-        }
-        private bool IsBookmarkOfSelectedBook(Bookmarks bookmark)
-        {
-            return bookmark.BookRef == this.currentIndex;
-        }
-        private bool IsSelectedBook(Book book)
-        {
-            return book.Id == this.currentIndex;
-        }
-        private bool IsChapterOfSelectedBook(Chapter chapter)
-        {
-            return chapter.BookRef == this.currentIndex;
-        }
-        private bool BelongsToSelectedBook(Bookmarks bookmark)
-        {
-            return bookmark.BookRef == this.currentIndex;
-        }
-        private bool IsSelectedChapter(Chapter chapter)
-        {
-            return chapter.Id == this.selectedChapterId;
-        }
-        private bool IsChapterOfCurrentBook(Chapter chapter)
-        {
-            // currentBook must be set before this is called.
-            return chapter.BookRef == this.currentBook.Id;
-        }
-    }
     public class UpdateInfo
     {
         public const string DOWNLOAD_FILE_NAME = "SetupDownloading";
