@@ -11,9 +11,9 @@ namespace JalroVio {
     
     public class AudioStoreUtils {
         
-        private static string storeData;
+        private static string picturePath;
         
-        private static string audioUrlPath;
+        private static string audioPath;
 
         private static string appDataPath;
         
@@ -55,17 +55,17 @@ namespace JalroVio {
         /// Cached after the first call. Unlike the data path, this folder is not created here.
         /// </summary>
         public static string GetPicturePath() {
-            if (storeData == null) {
-                storeData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + Resources.picturePath;
+            if (picturePath == null) {
+                picturePath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + Resources.picturePath;
             }
-            return storeData;
+            return picturePath;
         }
         
         public static string GetAudioPath() {
-            if (audioUrlPath == null) {
-                audioUrlPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + Resources.audioPath;
+            if (audioPath == null) {
+                audioPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + Resources.audioPath;
             }
-            return audioUrlPath;
+            return audioPath;
         }
         
         /// <summary>
