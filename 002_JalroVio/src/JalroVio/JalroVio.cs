@@ -134,7 +134,7 @@ namespace JalroVio
 			get
 			{
 				CreateParams createParams = base.CreateParams;
-				createParams.ClassStyle = createParams.ClassStyle | 0x00020000;
+				createParams.ClassStyle |= 0x00020000;
 				return createParams;
 			}
 		}
