@@ -36,6 +36,9 @@ namespace Tests.JalroVio {
 
         /// <summary>Selects the book's row on its tab.</summary>
         void SelectBook(int id) {
+            // The chapter pictures that an earlier selection started finish first: selecting the
+            // book again meanwhile would fetch each of them twice into the same file.
+            Store.Until(() => false, 300);
             Control<TabControl>("TabControl1").SelectedIndex = id == 3 ? 0 : 1;
             var grid = Control<DataGridView>(id == 3 ? "DataGridView_BookList" : "DataGridView_AddBook");
             Store.Until(() => grid.Rows.Count > 0, 3000);
