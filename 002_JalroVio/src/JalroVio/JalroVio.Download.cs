@@ -171,7 +171,7 @@ namespace JalroVio
             {
                 state.DownloadedBytes += state.DownloadChapters.ElementAt(chapterIndex).FileSizeAsByte.Value;
                 Label_TimerStart.Text = (state.DownloadedBytes / 1024L / 1024L).ToString() + d.Ⴃ(null, 11, 0, 1146163652);
-                DownloadChapter((int)args.UserState + 1);
+                DownloadChapter(chapterIndex + 1);
                 return;
             }
 
