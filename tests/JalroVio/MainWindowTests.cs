@@ -180,6 +180,17 @@ namespace Tests.JalroVio {
             volume.Value = 50; Key(Keys.Up); Assert.Equal(55, volume.Value);
             Assert.Equal(0.55f, set);
             volume.Value = 3; Key(Keys.Down); Assert.Equal(3, volume.Value);
+
+            // An Up key in the focused book list, on book 1's row as a click leaves it, reaches the
+            // grid as the message loop hands a key press on. It changes the volume, not the book.
+            var books = Control<DataGridView>("DataGridView_AddBook");
+            books.Focus();
+            books.CurrentCell = books.Rows.Cast<DataGridViewRow>().Single(r => ((Book)r.DataBoundItem).Id == 1).Cells[0];
+            volume.Value = 50;
+            var up = Message.Create(books.Handle, 0x100, (IntPtr)Keys.Up, IntPtr.Zero);
+            books.WindowTarget.OnMessage(ref up);
+            Assert.Equal(55, volume.Value);
+            Assert.Equal(1, ((Book)books.SelectedRows.Cast<DataGridViewRow>().Single().DataBoundItem).Id);
         }
 
         [Fact]

@@ -22,8 +22,8 @@ namespace JalroVio
                     // starts playback.
                     if (wavePlayer != null && wavePlayer.PlaybackState == PlaybackState.Playing) Pause(); else Play();
                     break;
-                // SuppressKeyPress keeps the grid from also moving its selection on the arrow
-                // keys.
+                // SuppressKeyPress keeps .NET's grid from also moving its selection on the arrow
+                // keys. Mono's grid ignores it, so a grid's arrow keys come from ProcessKeyPreview.
                 case Keys.Right: PictureBox_Next_Click(null, null); e.SuppressKeyPress = true; break;
                 case Keys.Left: PictureBox_Previous_Click(null, null); e.SuppressKeyPress = true; break;
                 // Steps by 5 only when a full step fits. At 97 Up does nothing, so Value never
@@ -31,6 +31,20 @@ namespace JalroVio
                 case Keys.Up: if (TrackBar_Volume.Value <= 95) TrackBar_Volume.Value += 5; e.SuppressKeyPress = true; break;
                 case Keys.Down: if (TrackBar_Volume.Value >= 5) TrackBar_Volume.Value -= 5; e.SuppressKeyPress = true; break;
             }
+        }
+
+        /// <summary>
+        /// Hands a grid's arrow keys to JalroVio_KeyDown before the grid has them. Mono's
+        /// DataGridView moves its selection on an arrow key even when its KeyDown marked the key
+        /// handled.
+        /// </summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            var e = new KeyEventArgs((Keys)m.WParam.ToInt32() | ModifierKeys);
+            if (m.Msg != 0x100 || !(FromHandle(m.HWnd) is DataGridView) || e.KeyCode < Keys.Left || e.KeyCode > Keys.Down)
+                return base.ProcessKeyPreview(ref m);
+            JalroVio_KeyDown(this, e);
+            return true;
         }
 
         void LastViewedBooks_Click(object sender, EventArgs e)
